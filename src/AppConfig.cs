@@ -451,7 +451,7 @@ namespace DorleNia
             try
             {
                 ICSharpCode.SharpZipLib.Zip.FastZip fastzip = new ICSharpCode.SharpZipLib.Zip.FastZip();
-                fastzip.ExtractZip(zipFileName, targetDirectory, ICSharpCode.SharpZipLib.Zip.FastZip.Overwrite.Always, null, "", "");
+                fastzip.ExtractZip(zipFileName, targetDirectory, ICSharpCode.SharpZipLib.Zip.FastZip.Overwrite.Always, null, "", "", false);
                 unzipOK = true;
             }
             catch

@@ -28,11 +28,11 @@ namespace DorleNia.LITE2WEB {
             private void OnSearchContactOperationCompleted(object arg) {
                 // With no subscriber, the result and any error are dropped without notice. A
                 // failed call then raises no exception anywhere.
-                if ((this.SearchContactCompleted != null)) {
+                if ((this.ar != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                     // Error and Cancelled are passed along unchanged. A handler must check them
                     // before it reads the result.
-                    this.SearchContactCompleted(this, new SearchContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.ar(this, new SearchContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -73,9 +73,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnloadAllvenueUsersOperationCompleted(object arg) {
-                if ((this.loadAllvenueUsersCompleted != null)) {
+                if ((this.at != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.loadAllvenueUsersCompleted(this, new loadAllvenueUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.at(this, new loadAllvenueUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -119,9 +119,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OncountReservationsOnProductOperationCompleted(object arg) {
-                if ((this.countReservationsOnProductCompleted != null)) {
+                if ((this.au != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.countReservationsOnProductCompleted(this, new countReservationsOnProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.au(this, new countReservationsOnProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -156,9 +156,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OncountNumerOFReservationsOnProductOperationCompleted(object arg) {
-                if ((this.countNumerOFReservationsOnProductCompleted != null)) {
+                if ((this.av != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.countNumerOFReservationsOnProductCompleted(this, new countNumerOFReservationsOnProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.av(this, new countNumerOFReservationsOnProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -191,9 +191,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnGetAvailableRoomsOperationCompleted(object arg) {
-                if ((this.GetAvailableRoomsCompleted != null)) {
+                if ((this.aw != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.GetAvailableRoomsCompleted(this, new GetAvailableRoomsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.aw(this, new GetAvailableRoomsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -221,9 +221,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnLoadAllVenuesOperationCompleted(object arg) {
-                if ((this.LoadAllVenuesCompleted != null)) {
+                if ((this.ax != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.LoadAllVenuesCompleted(this, new LoadAllVenuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.ax(this, new LoadAllVenuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -250,9 +250,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnLoadChannelVenuesOperationCompleted(object arg) {
-                if ((this.LoadChannelVenuesCompleted != null)) {
+                if ((this.ay != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.LoadChannelVenuesCompleted(this, new LoadChannelVenuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.ay(this, new LoadChannelVenuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -279,9 +279,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnLoadAllUsersOperationCompleted(object arg) {
-                if ((this.LoadAllUsersCompleted != null)) {
+                if ((this.az != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.LoadAllUsersCompleted(this, new LoadAllUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.az(this, new LoadAllUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -311,9 +311,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnSaveUserOperationCompleted(object arg) {
-                if ((this.SaveUserCompleted != null)) {
+                if ((this.ba != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.SaveUserCompleted(this, new SaveUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.ba(this, new SaveUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -340,9 +340,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnLoadGroupOperationCompleted(object arg) {
-                if ((this.LoadGroupCompleted != null)) {
+                if ((this.bb != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.LoadGroupCompleted(this, new LoadGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.bb(this, new LoadGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -371,9 +371,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnLoadGroupsOperationCompleted(object arg) {
-                if ((this.LoadGroupsCompleted != null)) {
+                if ((this.bc != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.LoadGroupsCompleted(this, new LoadGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.bc(this, new LoadGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -401,9 +401,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnTransmitReservationsOperationCompleted(object arg) {
-                if ((this.TransmitReservationsCompleted != null)) {
+                if ((this.bd != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.TransmitReservationsCompleted(this, new TransmitReservationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.bd(this, new TransmitReservationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -430,9 +430,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnLoadUserOperationCompleted(object arg) {
-                if ((this.LoadUserCompleted != null)) {
+                if ((this.be != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.LoadUserCompleted(this, new LoadUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.be(this, new LoadUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -459,9 +459,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnDeleteUserOperationCompleted(object arg) {
-                if ((this.DeleteUserCompleted != null)) {
+                if ((this.bf != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.DeleteUserCompleted(this, new DeleteUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.bf(this, new DeleteUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -488,9 +488,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnLoadAccountOperationCompleted(object arg) {
-                if ((this.LoadAccountCompleted != null)) {
+                if ((this.bg != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.LoadAccountCompleted(this, new LoadAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.bg(this, new LoadAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -525,9 +525,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnCheckIfAccountExistsOperationCompleted(object arg) {
-                if ((this.CheckIfAccountExistsCompleted != null)) {
+                if ((this.bh != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.CheckIfAccountExistsCompleted(this, new CheckIfAccountExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.bh(this, new CheckIfAccountExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -553,9 +553,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnsaveAccountOperationCompleted(object arg) {
-                if ((this.saveAccountCompleted != null)) {
+                if ((this.bi != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.saveAccountCompleted(this, new saveAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.bi(this, new saveAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -586,6 +586,13 @@ namespace DorleNia.LITE2WEB {
                             pIsIsLiteChannel,
                             pChannelID,
                             pVenueID}, this.LoadAllAccountsOperationCompleted, userState);
+            }
+            
+            private void OnLoadAllAccountsOperationCompleted(object arg) {
+                if ((this.bj != null)) {
+                    System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                    this.bj(this, new LoadAllAccountsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                }
             }
         }
 }

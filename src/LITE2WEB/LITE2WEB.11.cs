@@ -8,10 +8,6 @@ namespace DorleNia.LITE2WEB {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1055.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="LITE2WEBSoap", Namespace="http://services.lordalia.co.za/lite2web")]
     public partial class LITE2WEB : System.Web.Services.Protocols.SoapHttpClientProtocol {
                 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.lordalia.co.za/lite2web/GetBannerImage", RequestNamespace="http://services.lordalia.co.za/lite2web", ResponseNamespace="http://services.lordalia.co.za/lite2web", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -499,9 +495,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnGetAccountContactRowContactIDOperationCompleted(object arg) {
-            if ((this.GetAccountContactRowContactIDCompleted != null)) {
+            if ((this.ct != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAccountContactRowContactIDCompleted(this, new GetAccountContactRowContactIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ct(this, new GetAccountContactRowContactIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -62,13 +62,13 @@ namespace DorleNia.LITE2WEB {
         /// including any error, is dropped without notice.
         /// </summary>
         private void OnVoidAllInvoicesOnReserOperationCompleted(object arg) {
-            if ((this.VoidAllInvoicesOnReserCompleted != null)) {
+            if ((this.dl != null)) {
                 // The cast holds because this callback is only registered with InvokeAsync, which
                 // always supplies InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Errors and cancellation are not thrown here. They are carried in the event args,
                 // and reading the result when Error is set raises the error there instead.
-                this.VoidAllInvoicesOnReserCompleted(this, new VoidAllInvoicesOnReserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dl(this, new VoidAllInvoicesOnReserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -110,9 +110,9 @@ namespace DorleNia.LITE2WEB {
         /// when no handler is attached.
         /// </summary>
         private void OnSaveInvoiceOperationCompleted(object arg) {
-            if ((this.SaveInvoiceCompleted != null)) {
+            if ((this.dm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveInvoiceCompleted(this, new SaveInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dm(this, new SaveInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -144,9 +144,9 @@ namespace DorleNia.LITE2WEB {
         /// The reply is dropped when no handler is attached.
         /// </summary>
         private void OnSaveRoomOperationCompleted(object arg) {
-            if ((this.SaveRoomCompleted != null)) {
+            if ((this.dn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveRoomCompleted(this, new SaveRoomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dn(this, new SaveRoomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -174,9 +174,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnSaveReferralOperationCompleted(object arg) {
-            if ((this.SaveReferralCompleted != null)) {
+            if ((this.dp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveReferralCompleted(this, new SaveReferralCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dp(this, new SaveReferralCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,9 +219,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnGetReportDataOperationCompleted(object arg) {
-            if ((this.GetReportDataCompleted != null)) {
+            if ((this.dq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReportDataCompleted(this, new GetReportDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dq(this, new GetReportDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -254,9 +254,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnGetReservationsByStatusReportDataOperationCompleted(object arg) {
-            if ((this.GetReservationsByStatusReportDataCompleted != null)) {
+            if ((this.dr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReservationsByStatusReportDataCompleted(this, new GetReservationsByStatusReportDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dr(this, new GetReservationsByStatusReportDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -294,9 +294,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnGetDepositReportDataOperationCompleted(object arg) {
-            if ((this.GetDepositReportDataCompleted != null)) {
+            if ((this.ds != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDepositReportDataCompleted(this, new GetDepositReportDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ds(this, new GetDepositReportDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -331,9 +331,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLoadProductsOperationCompleted(object arg) {
-            if ((this.LoadProductsCompleted != null)) {
+            if ((this.dt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadProductsCompleted(this, new LoadProductsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dt(this, new LoadProductsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -366,9 +366,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLoadProductTypesOperationCompleted(object arg) {
-            if ((this.LoadProductTypesCompleted != null)) {
+            if ((this.du != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadProductTypesCompleted(this, new LoadProductTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.du(this, new LoadProductTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -398,9 +398,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLoadResTransOperationCompleted(object arg) {
-            if ((this.LoadResTransCompleted != null)) {
+            if ((this.dv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadResTransCompleted(this, new LoadResTransCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dv(this, new LoadResTransCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -431,9 +431,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLoadGroupResTransOperationCompleted(object arg) {
-            if ((this.LoadGroupResTransCompleted != null)) {
+            if ((this.dw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadGroupResTransCompleted(this, new LoadGroupResTransCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dw(this, new LoadGroupResTransCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -470,9 +470,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnSaveTransaction1OperationCompleted(object arg) {
-            if ((this.SaveTransaction1Completed != null)) {
+            if ((this.dx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveTransaction1Completed(this, new SaveTransaction1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dx(this, new SaveTransaction1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -505,9 +505,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnSaveTransaction2OperationCompleted(object arg) {
-            if ((this.SaveTransaction2Completed != null)) {
+            if ((this.dy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveTransaction2Completed(this, new SaveTransaction2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dy(this, new SaveTransaction2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -581,9 +581,9 @@ namespace DorleNia.LITE2WEB {
         /// message are lost.
         /// </summary>
         private void OnChargeAccommodation1OperationCompleted(object arg) {
-            if ((this.ChargeAccommodation1Completed != null)) {
+            if ((this.dz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ChargeAccommodation1Completed(this, new ChargeAccommodation1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dz(this, new ChargeAccommodation1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

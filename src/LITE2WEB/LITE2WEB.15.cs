@@ -388,9 +388,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLoadVenueReservationsOperationCompleted(object arg) {
-            if ((this.ey != null)) {
+            if ((this.LoadVenueReservationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ey(this, new LoadVenueReservationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadVenueReservationsCompleted(this, new LoadVenueReservationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -422,9 +422,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLoadAllReservationsOperationCompleted(object arg) {
-            if ((this.ez != null)) {
+            if ((this.LoadAllReservationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ez(this, new LoadAllReservationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadAllReservationsCompleted(this, new LoadAllReservationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -451,9 +451,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLoadReservationOperationCompleted(object arg) {
-            if ((this.fa != null)) {
+            if ((this.LoadReservationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fa(this, new LoadReservationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadReservationCompleted(this, new LoadReservationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -484,9 +484,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnSaveReservationOperationCompleted(object arg) {
-            if ((this.fb != null)) {
+            if ((this.SaveReservationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fb(this, new SaveReservationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveReservationCompleted(this, new SaveReservationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -555,11 +555,11 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnSaveWizardReservationOperationCompleted(object arg) {
-            if ((this.fc != null)) {
+            if ((this.SaveWizardReservationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The save result, RowResID and pMsg reach the handler only through these event
                 // arguments, which wrap the same positional results array.
-                this.fc(this, new SaveWizardReservationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveWizardReservationCompleted(this, new SaveWizardReservationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -1,9 +1,5 @@
 namespace DorleNia.LITE2WEB {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1055.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="LITE2WEBSoap", Namespace="http://services.vendor.example/lite2web")]
     public partial class LITE2WEB : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public event GetReservationTextsCompletedEventHandler GetReservationTextsCompleted;

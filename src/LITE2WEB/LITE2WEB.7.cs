@@ -278,10 +278,10 @@ public partial class LITE2WEB : SoapHttpClientProtocol {
     {
         // The country result is delivered on the captured context and is lost when no handler is
         // attached.
-        if ((this.DownloadCountriesCompleted != null))
+        if ((this.DownloadCountriesCompletedEvent != null))
         {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.DownloadCountriesCompleted(this, new DownloadCountriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.DownloadCountriesCompletedEvent(this, new DownloadCountriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 

@@ -44,12 +44,12 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         private void OnDownloadVenueMonthRatesOperationCompleted(object arg) {
             // When no handler is attached, the result, including any error, is quietly dropped.
-            if ((this.DownloadVenueMonthRatesCompleted != null)) {
+            if ((this.DownloadVenueMonthRatesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Errors and cancellation are not thrown here; they travel in the event args, and
                 // reading Result on args whose Error is set throws, so handlers should check Error
                 // and Cancelled first.
-                this.DownloadVenueMonthRatesCompleted(this, new DownloadVenueMonthRatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DownloadVenueMonthRatesCompletedEvent(this, new DownloadVenueMonthRatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -97,9 +97,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnDownloadVenueDefaultMonthRatesOperationCompleted(object arg) {
-            if ((this.DownloadVenueDefaultMonthRatesCompleted != null)) {
+            if ((this.DownloadVenueDefaultMonthRatesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DownloadVenueDefaultMonthRatesCompleted(this, new DownloadVenueDefaultMonthRatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DownloadVenueDefaultMonthRatesCompletedEvent(this, new DownloadVenueDefaultMonthRatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -128,9 +128,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnUploadMonthRatesOperationCompleted(object arg) {
-            if ((this.UploadMonthRatesCompleted != null)) {
+            if ((this.UploadMonthRatesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UploadMonthRatesCompleted(this, new UploadMonthRatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UploadMonthRatesCompletedEvent(this, new UploadMonthRatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -158,9 +158,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnUploadRateNameOperationCompleted(object arg) {
-            if ((this.UploadRateNameCompleted != null)) {
+            if ((this.UploadRateNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UploadRateNameCompleted(this, new UploadRateNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UploadRateNameCompletedEvent(this, new UploadRateNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -190,9 +190,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnUpdateDefaultRatenameIDOperationCompleted(object arg) {
-            if ((this.UpdateDefaultRatenameIDCompleted != null)) {
+            if ((this.UpdateDefaultRatenameIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateDefaultRatenameIDCompleted(this, new UpdateDefaultRatenameIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateDefaultRatenameIDCompletedEvent(this, new UpdateDefaultRatenameIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -239,9 +239,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnChangeReservationStatusOperationCompleted(object arg) {
-            if ((this.ChangeReservationStatusCompleted != null)) {
+            if ((this.ChangeReservationStatusCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ChangeReservationStatusCompleted(this, new ChangeReservationStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ChangeReservationStatusCompletedEvent(this, new ChangeReservationStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -280,9 +280,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnMakeActiveOutOperationCompleted(object arg) {
-            if ((this.MakeActiveOutCompleted != null)) {
+            if ((this.MakeActiveOutCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MakeActiveOutCompleted(this, new MakeActiveOutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MakeActiveOutCompletedEvent(this, new MakeActiveOutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -310,9 +310,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnAllowCancelOperationCompleted(object arg) {
-            if ((this.AllowCancelCompleted != null)) {
+            if ((this.AllowCancelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AllowCancelCompleted(this, new AllowCancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AllowCancelCompletedEvent(this, new AllowCancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -336,9 +336,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnAllowCancelGroupOperationCompleted(object arg) {
-            if ((this.AllowCancelGroupCompleted != null)) {
+            if ((this.AllowCancelGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AllowCancelGroupCompleted(this, new AllowCancelGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AllowCancelGroupCompletedEvent(this, new AllowCancelGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -368,9 +368,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnAccountInvoicedOperationCompleted(object arg) {
-            if ((this.AccountInvoicedCompleted != null)) {
+            if ((this.AccountInvoicedCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AccountInvoicedCompleted(this, new AccountInvoicedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AccountInvoicedCompletedEvent(this, new AccountInvoicedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -400,9 +400,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnAccommInvoicedOperationCompleted(object arg) {
-            if ((this.AccommInvoicedCompleted != null)) {
+            if ((this.AccommInvoicedCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AccommInvoicedCompleted(this, new AccommInvoicedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AccommInvoicedCompletedEvent(this, new AccommInvoicedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -432,9 +432,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnGetAccountRateNameIDOperationCompleted(object arg) {
-            if ((this.GetAccountRateNameIDCompleted != null)) {
+            if ((this.GetAccountRateNameIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAccountRateNameIDCompleted(this, new GetAccountRateNameIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAccountRateNameIDCompletedEvent(this, new GetAccountRateNameIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -469,9 +469,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnGetAccountRateNameID1OperationCompleted(object arg) {
-            if ((this.GetAccountRateNameID1Completed != null)) {
+            if ((this.GetAccountRateNameID1CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAccountRateNameID1Completed(this, new GetAccountRateNameID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAccountRateNameID1CompletedEvent(this, new GetAccountRateNameID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -501,9 +501,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnIsUserLoggedOnOperationCompleted(object arg) {
-            if ((this.IsUserLoggedOnCompleted != null)) {
+            if ((this.IsUserLoggedOnCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsUserLoggedOnCompleted(this, new IsUserLoggedOnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsUserLoggedOnCompletedEvent(this, new IsUserLoggedOnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -533,9 +533,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLogInOperationCompleted(object arg) {
-            if ((this.LogInCompleted != null)) {
+            if ((this.LogInCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LogInCompleted(this, new LogInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LogInCompletedEvent(this, new LogInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -565,9 +565,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLogOutOperationCompleted(object arg) {
-            if ((this.LogOutCompleted != null)) {
+            if ((this.LogOutCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LogOutCompleted(this, new LogOutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LogOutCompletedEvent(this, new LogOutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -611,9 +611,9 @@ namespace DorleNia.LITE2WEB {
         /// here holds up the UI thread.
         /// </summary>
         private void OnReservationExistOperationCompleted(object arg) {
-            if ((this.ReservationExistCompleted != null)) {
+            if ((this.ReservationExistCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ReservationExistCompleted(this, new ReservationExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReservationExistCompletedEvent(this, new ReservationExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -56,11 +56,11 @@ namespace DorleNia.LITE2WEB {
         private void OnRemoveReservationExistOperationCompleted(object arg) {
             // With no subscriber the outcome is dropped, including any Error, so a failed
             // asynchronous call goes unnoticed.
-            if ((this.RemoveReservationExistCompleted != null)) {
+            if ((this.RemoveReservationExistCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are forwarded unchanged. Reading Result
                 // on the event args throws when Error is set or the call was cancelled.
-                this.RemoveReservationExistCompleted(this, new RemoveReservationExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveReservationExistCompletedEvent(this, new RemoveReservationExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -106,9 +106,9 @@ namespace DorleNia.LITE2WEB {
         /// cancelled.
         /// </summary>
         private void OnUpdateReservationExistOperationCompleted(object arg) {
-            if ((this.UpdateReservationExistCompleted != null)) {
+            if ((this.UpdateReservationExistCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateReservationExistCompleted(this, new UpdateReservationExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateReservationExistCompletedEvent(this, new UpdateReservationExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -142,9 +142,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnRemoveUserReservationExistOperationCompleted(object arg) {
-            if ((this.RemoveUserReservationExistCompleted != null)) {
+            if ((this.RemoveUserReservationExistCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RemoveUserReservationExistCompleted(this, new RemoveUserReservationExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveUserReservationExistCompletedEvent(this, new RemoveUserReservationExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -185,9 +185,9 @@ namespace DorleNia.LITE2WEB {
         /// from it.
         /// </summary>
         private void OnDownloadVenueChannelsOperationCompleted(object arg) {
-            if ((this.DownloadVenueChannelsCompleted != null)) {
+            if ((this.DownloadVenueChannelsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DownloadVenueChannelsCompleted(this, new DownloadVenueChannelsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DownloadVenueChannelsCompletedEvent(this, new DownloadVenueChannelsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,9 +219,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLoadSurveysOperationCompleted(object arg) {
-            if ((this.LoadSurveysCompleted != null)) {
+            if ((this.LoadSurveysCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSurveysCompleted(this, new LoadSurveysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadSurveysCompletedEvent(this, new LoadSurveysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -250,9 +250,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLoadQuoteOperationCompleted(object arg) {
-            if ((this.LoadQuoteCompleted != null)) {
+            if ((this.LoadQuoteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadQuoteCompleted(this, new LoadQuoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadQuoteCompletedEvent(this, new LoadQuoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -282,9 +282,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLoadAllWaitlistItemsOperationCompleted(object arg) {
-            if ((this.LoadAllWaitlistItemsCompleted != null)) {
+            if ((this.LoadAllWaitlistItemsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadAllWaitlistItemsCompleted(this, new LoadAllWaitlistItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadAllWaitlistItemsCompletedEvent(this, new LoadAllWaitlistItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -314,9 +314,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnGetAccountNameOperationCompleted(object arg) {
-            if ((this.GetAccountNameCompleted != null)) {
+            if ((this.GetAccountNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAccountNameCompleted(this, new GetAccountNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAccountNameCompletedEvent(this, new GetAccountNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -344,9 +344,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnGetBookedByContactPersonDisplayNameOperationCompleted(object arg) {
-            if ((this.GetBookedByContactPersonDisplayNameCompleted != null)) {
+            if ((this.GetBookedByContactPersonDisplayNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetBookedByContactPersonDisplayNameCompleted(this, new GetBookedByContactPersonDisplayNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBookedByContactPersonDisplayNameCompletedEvent(this, new GetBookedByContactPersonDisplayNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -373,9 +373,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnDeleteQuoteOperationCompleted(object arg) {
-            if ((this.DeleteQuoteCompleted != null)) {
+            if ((this.DeleteQuoteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteQuoteCompleted(this, new DeleteQuoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteQuoteCompletedEvent(this, new DeleteQuoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -404,9 +404,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnSaveQuoteOperationCompleted(object arg) {
-            if ((this.SaveQuoteCompleted != null)) {
+            if ((this.am != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveQuoteCompleted(this, new SaveQuoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.am(this, new SaveQuoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -435,9 +435,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnDeleteQuoteTransactionOperationCompleted(object arg) {
-            if ((this.DeleteQuoteTransactionCompleted != null)) {
+            if ((this.an != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteQuoteTransactionCompleted(this, new DeleteQuoteTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.an(this, new DeleteQuoteTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -472,9 +472,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnChangeQuoteTransactionIDOperationCompleted(object arg) {
-            if ((this.ChangeQuoteTransactionIDCompleted != null)) {
+            if ((this.ao != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ChangeQuoteTransactionIDCompleted(this, new ChangeQuoteTransactionIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ao(this, new ChangeQuoteTransactionIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -516,9 +516,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnGetQuoteTransactionsOperationCompleted(object arg) {
-            if ((this.GetQuoteTransactionsCompleted != null)) {
+            if ((this.ap != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetQuoteTransactionsCompleted(this, new GetQuoteTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ap(this, new GetQuoteTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -598,9 +598,9 @@ namespace DorleNia.LITE2WEB {
         /// The event args carry the bool and the buffer from the results array.
         /// </summary>
         private void OnSearchReservationOperationCompleted(object arg) {
-            if ((this.SearchReservationCompleted != null)) {
+            if ((this.aq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SearchReservationCompleted(this, new SearchReservationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aq(this, new SearchReservationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

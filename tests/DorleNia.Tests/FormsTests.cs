@@ -27,9 +27,9 @@ namespace DorleNia.Tests
                 ListView list = new ListView();
                 form.Controls.Add(list);
                 form.Show();
-                list.Items.Add(new ListViewItem(new[] { "pear", "10", "2024-03-01" }));
-                list.Items.Add(new ListViewItem(new[] { "apple", "9", "2023-12-31" }));
-                list.Items.Add(new ListViewItem(new[] { "fig", "n/a", "2024-01-15" }));
+                list.Items.Add(new ListViewItem(new[] { "pear", "10", "1 Mar 2024" }));
+                list.Items.Add(new ListViewItem(new[] { "apple", "9", "31 Dec 2023" }));
+                list.Items.Add(new ListViewItem(new[] { "fig", "n/a", "15 Jan 2024" }));
 
                 SulListViewSorterClass.SortListView(list, 0, SulListViewSorterClass.dataType.Text);
                 Assert.Equal(new[] { "apple", "fig", "pear" }, Column(list, 0));
@@ -42,7 +42,7 @@ namespace DorleNia.Tests
                 Assert.Equal(new[] { "n/a", "9", "10" }, Column(list, 1));
 
                 SulListViewSorterClass.SortListView(list, 2, SulListViewSorterClass.dataType.DateTime);
-                Assert.Equal(new[] { "2023-12-31", "2024-01-15", "2024-03-01" }, Column(list, 2));
+                Assert.Equal(new[] { "31 Dec 2023", "15 Jan 2024", "1 Mar 2024" }, Column(list, 2));
             }
         }
 
@@ -74,6 +74,10 @@ namespace DorleNia.Tests
                 Assert.False(SulValidateText.initialise(used, 10, SulValidateText.allNumberStr, true));
                 Assert.Equal("Tag is in use or overwritten !", used.Text);
                 Assert.Equal(System.Drawing.Color.Red, used.BackColor);
+
+                used.Enabled = false;
+                SulValidateText.showEnabled(used, true);
+                Assert.Equal(SulValidateText.BackcolorReadonly, used.BackColor);
             }
         }
 

@@ -221,10 +221,11 @@ namespace DorleNia
                 //
                 // Read config
                 //
+                FileStream fs = null;
                 try
                 {
                     string buffer = "";
-                    FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read);
+                    fs = new FileStream(filename, FileMode.Open, FileAccess.Read);
                     StreamReader reader = new StreamReader(fs);
 
                     while (reader.Peek() > 0)
@@ -259,6 +260,11 @@ namespace DorleNia
                 catch
                 {
                     return false;
+                }
+                finally
+                {
+                    if (fs != null)
+                        fs.Close();
                 }
             }
             else

@@ -44,6 +44,16 @@ namespace DorleNia.Tests
 
             Assert.False(AppConfig.ReadConfig());
             Assert.False(AppConfig.IsInitialised);
+
+            AppConfig.ActiveVenueID = 7;
+            AppConfig.ChannelID = 3;
+            AppConfig.WebAddress = "http://crs.test/LITE2WEB.asmx";
+            AppConfig.PMSWebAddress = "http://crs.test/PMS2WEB.asmx";
+            AppConfig.SaveConfig();
+            AppConfig.ActiveVenueID = -1;
+            new AppConfig();
+            Assert.True(AppConfig.IsInitialised);
+            Assert.Equal(7, AppConfig.ActiveVenueID);
         }
 
         [Fact]

@@ -88,7 +88,7 @@ namespace DorleNia
             get
             {
                 // read channel from web srvice
-                if (mActiveChannel == null)
+                if (mActiveChannel == null && LITE2WEB != null)
                 {
                     byte[] responseBinary;
  
@@ -101,6 +101,7 @@ namespace DorleNia
                         MemoryStream stream = new MemoryStream(responseBinary);
                         System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf;
                         bf = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                        bf.Binder = new ChannelBinder();
                         mActiveChannel = (SPMS2CRS.GarletorChannel)bf.Deserialize(stream);
                     }
                 }
@@ -170,7 +171,7 @@ namespace DorleNia
         public static string GetAppDisplayName()
         {
             string dispName = "Central Reservation System";
-            if (ActiveChannel.IsLiteChannel)
+            if (ActiveChannel != null && ActiveChannel.IsLiteChannel)
             {
                 if (ActiveChannel.IsWhitelabel)
                     dispName = ActiveChannel.Name;
@@ -179,6 +180,18 @@ namespace DorleNia
             }
 
             return dispName;
+        }
+
+        // lets the channel bytes of the web service make only types of the data model
+        private class ChannelBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = typeof(SPMS2CRS.GarletorChannel).Assembly.GetType(typeName);
+                if (type == null)
+                    throw new System.Runtime.Serialization.SerializationException("Unexpected type " + typeName);
+                return type;
+            }
         }
 
         public struct ComboBoxItem
@@ -233,6 +246,7 @@ namespace DorleNia
                         // let's read
                         buffer = reader.ReadLine();
                         buffer = buffer.Replace(" ", "");
+                        string value = buffer;
                         buffer = buffer.ToUpper();
 
                         // VENUEID
@@ -246,10 +260,10 @@ namespace DorleNia
                             mLastUserID = Int32.Parse(buffer.Substring(11));
                         // LITEWEBADDRESS
                         else if (buffer.Contains("LITEWEBADDRESS="))
-                            mWebAddress = buffer.Substring(15);
+                            mWebAddress = value.Substring(15);
                         // PMSWEBADDRESS
                         else if (buffer.Contains("PMSWEBADDRESS="))
-                            mPMSWebAddress = buffer.Substring(14);
+                            mPMSWebAddress = value.Substring(14);
                     }
 
                     reader.Close();
@@ -424,7 +438,7 @@ namespace DorleNia
         }
         public static bool IsLockedByPMS(DateTime pDate)
         {
-            if (ActiveChannel.IsLiteChannel)
+            if (ActiveChannel != null && ActiveChannel.IsLiteChannel)
                 return false;
 
             if (pDate.Date <= DateTime.Today.Date)

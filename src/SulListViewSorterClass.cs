@@ -8,9 +8,9 @@ namespace DorleNia
     public class SulListViewSorterClass : IComparer
     {
 
-        private static int mColumn = 0;
-        private static bool mAscending = false;
-        private static dataType mDataType = dataType.Text;
+        private int mColumn = 0;
+        private bool mAscending = false;
+        private dataType mDataType = dataType.Text;
         public enum dataType
         {
             Text,
@@ -25,36 +25,38 @@ namespace DorleNia
         public static void SortListView(object pSender, int pColumn, dataType pDateType)
         {
             ListView lvList = (ListView)pSender;
+            SulListViewSorterClass sorter = lvList.ListViewItemSorter as SulListViewSorterClass;
 
-            if (lvList.ListViewItemSorter == null)
+            if (sorter == null)
             {
                 //
                 // First time sort called
                 //
-                lvList.ListViewItemSorter = new SulListViewSorterClass(pColumn);
+                sorter = new SulListViewSorterClass(pColumn);
+                lvList.ListViewItemSorter = sorter;
             }
             else
             {
-                if (mColumn == pColumn)
+                if (sorter.mColumn == pColumn)
                 {
                     //
                     // Order of sorting changes.
                     // Subsequent Calls change the sort order (from ascending 
                     // to descending).
                     //
-                    mAscending = !mAscending;
+                    sorter.mAscending = !sorter.mAscending;
                 }
             }
 
             //
             // Register currently sorted column
             //
-            mColumn = pColumn;
+            sorter.mColumn = pColumn;
 
             //
             // Regsiter data type to sort by
             //
-            mDataType = pDateType;
+            sorter.mDataType = pDateType;
 
             //
             // Initiate sorting procedure

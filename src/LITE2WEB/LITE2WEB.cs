@@ -344,7 +344,7 @@ namespace DorleNia.LITE2WEB {
         
         /// <remarks/>
         public LITE2WEB() {
-            this.Url = global::DorleNia.Properties.Settings.Default.DorleNia_CRS2WEB_CRS2WEB;
+            this.Url = global::DorleNia.Properties.Settings.Default.DorleNia_LITE2WEB_LITE2WEB;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;

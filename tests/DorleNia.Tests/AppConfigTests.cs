@@ -30,10 +30,10 @@ namespace DorleNia.Tests
             Assert.Equal(12, AppConfig.ActiveVenueID);
             Assert.Equal(34, AppConfig.ChannelID);
             Assert.Equal(56, AppConfig.LastUserID);
-            Assert.Equal("HTTP://CRS.TEST:8080/LITE2WEB/LITE2WEB.ASMX", AppConfig.WebAddress);
-            Assert.Equal("HTTP://CRS.TEST:8080/CRS/PMS2WEB.ASMX", AppConfig.PMSWebAddress);
-            Assert.Equal(AppConfig.WebAddress, AppConfig.LITE2WEB.Url, ignoreCase: true);
-            Assert.Equal(AppConfig.PMSWebAddress, AppConfig.PMS2WEB.Url, ignoreCase: true);
+            Assert.Equal("http://crs.test:8080/lite2web/LITE2WEB.asmx", AppConfig.WebAddress);
+            Assert.Equal("http://crs.test:8080/crs/PMS2WEB.asmx", AppConfig.PMSWebAddress);
+            Assert.Equal(AppConfig.WebAddress, AppConfig.LITE2WEB.Url);
+            Assert.Equal(AppConfig.PMSWebAddress, AppConfig.PMS2WEB.Url);
         }
 
         [Fact]

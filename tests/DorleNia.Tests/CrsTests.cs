@@ -86,6 +86,12 @@ namespace DorleNia.Tests
 
             UseChannel(true, true);
             Assert.Equal("Sunny Stays", AppConfig.GetAppDisplayName());
+
+            UseChannel(true, false);
+            AppConfig.ChannelID = Channel + 1;
+            Assert.Null(AppConfig.ActiveChannel);
+            Assert.Equal("Central Reservation System", AppConfig.GetAppDisplayName());
+            Assert.True(AppConfig.IsLockedByPMS(DateTime.Today));
         }
 
         [Fact]
@@ -108,6 +114,7 @@ namespace DorleNia.Tests
         [Fact]
         public void Lite2WebCallsReachTheCrs()
         {
+            Assert.Equal("http://services.example/lite2webdebug/LITE2WEB.asmx", new DorleNia.LITE2WEB.LITE2WEB().Url);
             byte[] data;
             Assert.True(AppConfig.LITE2WEB.SaveChannel(Bytes(new GarletorChannel { ChannelID = 901, Name = "Coast" })));
             Assert.True(AppConfig.LITE2WEB.GetChannel(901, out data));

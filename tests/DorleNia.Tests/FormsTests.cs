@@ -43,6 +43,15 @@ namespace DorleNia.Tests
 
                 SulListViewSorterClass.SortListView(list, 2, SulListViewSorterClass.dataType.DateTime);
                 Assert.Equal(new[] { "31 Dec 2023", "15 Jan 2024", "1 Mar 2024" }, Column(list, 2));
+
+                ListView other = new ListView();
+                form.Controls.Add(other);
+                other.Items.Add("b");
+                other.Items.Add("a");
+                SulListViewSorterClass.SortListView(other, 0, SulListViewSorterClass.dataType.Text);
+                Assert.Equal(new[] { "a", "b" }, Column(other, 0));
+                SulListViewSorterClass.SortListView(list, 2, SulListViewSorterClass.dataType.DateTime);
+                Assert.Equal(new[] { "1 Mar 2024", "15 Jan 2024", "31 Dec 2023" }, Column(list, 2));
             }
         }
 

@@ -28,11 +28,11 @@ namespace DorleNia.LITE2WEB {
             private void OnSearchContactOperationCompleted(object arg) {
                 // With no subscriber, the result and any error are dropped without notice. A
                 // failed call then raises no exception anywhere.
-                if ((this.ar != null)) {
+                if ((this.SearchContactCompletedEvent != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                     // Error and Cancelled are passed along unchanged. A handler must check them
                     // before it reads the result.
-                    this.ar(this, new SearchContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.SearchContactCompletedEvent(this, new SearchContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -73,9 +73,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnloadAllvenueUsersOperationCompleted(object arg) {
-                if ((this.at != null)) {
+                if ((this.loadAllvenueUsersCompletedEvent != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.at(this, new loadAllvenueUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.loadAllvenueUsersCompletedEvent(this, new loadAllvenueUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -119,9 +119,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OncountReservationsOnProductOperationCompleted(object arg) {
-                if ((this.au != null)) {
+                if ((this.countReservationsOnProductCompletedEvent != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.au(this, new countReservationsOnProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.countReservationsOnProductCompletedEvent(this, new countReservationsOnProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -156,9 +156,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OncountNumerOFReservationsOnProductOperationCompleted(object arg) {
-                if ((this.av != null)) {
+                if ((this.countNumerOFReservationsOnProductCompletedEvent != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.av(this, new countNumerOFReservationsOnProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.countNumerOFReservationsOnProductCompletedEvent(this, new countNumerOFReservationsOnProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -191,9 +191,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnGetAvailableRoomsOperationCompleted(object arg) {
-                if ((this.aw != null)) {
+                if ((this.GetAvailableRoomsCompletedEvent != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.aw(this, new GetAvailableRoomsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.GetAvailableRoomsCompletedEvent(this, new GetAvailableRoomsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -221,9 +221,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnLoadAllVenuesOperationCompleted(object arg) {
-                if ((this.ax != null)) {
+                if ((this.LoadAllVenuesCompletedEvent != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.ax(this, new LoadAllVenuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.LoadAllVenuesCompletedEvent(this, new LoadAllVenuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -250,9 +250,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnLoadChannelVenuesOperationCompleted(object arg) {
-                if ((this.ay != null)) {
+                if ((this.LoadChannelVenuesCompletedEvent != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.ay(this, new LoadChannelVenuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.LoadChannelVenuesCompletedEvent(this, new LoadChannelVenuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -279,9 +279,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnLoadAllUsersOperationCompleted(object arg) {
-                if ((this.az != null)) {
+                if ((this.LoadAllUsersCompletedEvent != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.az(this, new LoadAllUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.LoadAllUsersCompletedEvent(this, new LoadAllUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -311,9 +311,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnSaveUserOperationCompleted(object arg) {
-                if ((this.ba != null)) {
+                if ((this.SaveUserCompletedEvent != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.ba(this, new SaveUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.SaveUserCompletedEvent(this, new SaveUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -340,9 +340,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnLoadGroupOperationCompleted(object arg) {
-                if ((this.bb != null)) {
+                if ((this.LoadGroupCompletedEvent != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.bb(this, new LoadGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.LoadGroupCompletedEvent(this, new LoadGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -371,9 +371,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnLoadGroupsOperationCompleted(object arg) {
-                if ((this.bc != null)) {
+                if ((this.LoadGroupsCompletedEvent != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.bc(this, new LoadGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.LoadGroupsCompletedEvent(this, new LoadGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -401,9 +401,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnTransmitReservationsOperationCompleted(object arg) {
-                if ((this.bd != null)) {
+                if ((this.TransmitReservationsCompletedEvent != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.bd(this, new TransmitReservationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.TransmitReservationsCompletedEvent(this, new TransmitReservationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -430,9 +430,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnLoadUserOperationCompleted(object arg) {
-                if ((this.be != null)) {
+                if ((this.LoadUserCompletedEvent != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.be(this, new LoadUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.LoadUserCompletedEvent(this, new LoadUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -459,9 +459,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnDeleteUserOperationCompleted(object arg) {
-                if ((this.bf != null)) {
+                if ((this.DeleteUserCompletedEvent != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.bf(this, new DeleteUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.DeleteUserCompletedEvent(this, new DeleteUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -488,9 +488,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnLoadAccountOperationCompleted(object arg) {
-                if ((this.bg != null)) {
+                if ((this.LoadAccountCompletedEvent != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.bg(this, new LoadAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.LoadAccountCompletedEvent(this, new LoadAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -525,9 +525,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnCheckIfAccountExistsOperationCompleted(object arg) {
-                if ((this.bh != null)) {
+                if ((this.CheckIfAccountExistsCompletedEvent != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.bh(this, new CheckIfAccountExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.CheckIfAccountExistsCompletedEvent(this, new CheckIfAccountExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -553,9 +553,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnsaveAccountOperationCompleted(object arg) {
-                if ((this.bi != null)) {
+                if ((this.saveAccountCompletedEvent != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.bi(this, new saveAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.saveAccountCompletedEvent(this, new saveAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -589,9 +589,9 @@ namespace DorleNia.LITE2WEB {
             }
             
             private void OnLoadAllAccountsOperationCompleted(object arg) {
-                if ((this.bj != null)) {
+                if ((this.LoadAllAccountsCompletedEvent != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.bj(this, new LoadAllAccountsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.LoadAllAccountsCompletedEvent(this, new LoadAllAccountsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
         }

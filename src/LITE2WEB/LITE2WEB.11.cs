@@ -495,9 +495,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnGetAccountContactRowContactIDOperationCompleted(object arg) {
-            if ((this.ct != null)) {
+            if ((this.GetAccountContactRowContactIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ct(this, new GetAccountContactRowContactIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAccountContactRowContactIDCompletedEvent(this, new GetAccountContactRowContactIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

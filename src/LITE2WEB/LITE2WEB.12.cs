@@ -10,9 +10,9 @@ namespace DorleNia.LITE2WEB {
 
         /// <remarks/>
         private void OnGetAccountRateNamesOperationCompleted(object arg) {
-            if ((this.cu != null)) {
+            if ((this.GetAccountRateNamesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cu(this, new GetAccountRateNamesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAccountRateNamesCompletedEvent(this, new GetAccountRateNamesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -63,14 +63,14 @@ namespace DorleNia.LITE2WEB {
         private void OnGetAccountRateNamesForReserOperationCompleted(object arg) {
             // If nothing is attached, the completion is dropped silently, and any error carried in
             // invokeArgs.Error is lost with it.
-            if ((this.cv != null)) {
+            if ((this.GetAccountRateNamesForReserCompletedEvent != null)) {
                 // The framework always passes an InvokeCompletedEventArgs here, so the direct cast
                 // cannot fail for calls started by the Async overloads.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results stay unread until the handler accesses them. If Error is set or
                 // Cancelled is true, reading the result inside the handler throws, so check those
                 // first.
-                this.cv(this, new GetAccountRateNamesForReserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAccountRateNamesForReserCompletedEvent(this, new GetAccountRateNamesForReserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -109,9 +109,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnSaveAccountRateNamesOperationCompleted(object arg) {
-            if ((this.cw != null)) {
+            if ((this.SaveAccountRateNamesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cw(this, new SaveAccountRateNamesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveAccountRateNamesCompletedEvent(this, new SaveAccountRateNamesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -142,9 +142,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnCheckIfGroupIDExistsOperationCompleted(object arg) {
-            if ((this.cx != null)) {
+            if ((this.CheckIfGroupIDExistsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cx(this, new CheckIfGroupIDExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckIfGroupIDExistsCompletedEvent(this, new CheckIfGroupIDExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -176,9 +176,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLoadGlobalGroupOperationCompleted(object arg) {
-            if ((this.cy != null)) {
+            if ((this.LoadGlobalGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cy(this, new LoadGlobalGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadGlobalGroupCompletedEvent(this, new LoadGlobalGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -212,9 +212,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnChangeDateOperationCompleted(object arg) {
-            if ((this.cz != null)) {
+            if ((this.ChangeDateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cz(this, new ChangeDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ChangeDateCompletedEvent(this, new ChangeDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -245,9 +245,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnChangeRemarksOperationCompleted(object arg) {
-            if ((this.da != null)) {
+            if ((this.ChangeRemarksCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.da(this, new ChangeRemarksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ChangeRemarksCompletedEvent(this, new ChangeRemarksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -274,9 +274,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnResNoMoveOperationCompleted(object arg) {
-            if ((this.db != null)) {
+            if ((this.ResNoMoveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.db(this, new ResNoMoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ResNoMoveCompletedEvent(this, new ResNoMoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -305,9 +305,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnConvertToGroupOperationCompleted(object arg) {
-            if ((this.dc != null)) {
+            if ((this.ConvertToGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dc(this, new ConvertToGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConvertToGroupCompletedEvent(this, new ConvertToGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -336,9 +336,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnSaveProductOperationCompleted(object arg) {
-            if ((this.dd != null)) {
+            if ((this.SaveProductCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dd(this, new SaveProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveProductCompletedEvent(this, new SaveProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,9 +365,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnSaveProductTypeOperationCompleted(object arg) {
-            if ((this.de != null)) {
+            if ((this.SaveProductTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.de(this, new SaveProductTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveProductTypeCompletedEvent(this, new SaveProductTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -394,9 +394,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnSaveRoomTypeOperationCompleted(object arg) {
-            if ((this.df != null)) {
+            if ((this.SaveRoomTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.df(this, new SaveRoomTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveRoomTypeCompletedEvent(this, new SaveRoomTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -428,9 +428,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLoadInvoiceOperationCompleted(object arg) {
-            if ((this.dg != null)) {
+            if ((this.LoadInvoiceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dg(this, new LoadInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadInvoiceCompletedEvent(this, new LoadInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -458,9 +458,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLoadAllInvoicesOnReserOperationCompleted(object arg) {
-            if ((this.dh != null)) {
+            if ((this.LoadAllInvoicesOnReserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dh(this, new LoadAllInvoicesOnReserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadAllInvoicesOnReserCompletedEvent(this, new LoadAllInvoicesOnReserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -493,9 +493,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnChangeInvoiceDateOperationCompleted(object arg) {
-            if ((this.di != null)) {
+            if ((this.ChangeInvoiceDateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.di(this, new ChangeInvoiceDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ChangeInvoiceDateCompletedEvent(this, new ChangeInvoiceDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -527,9 +527,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnUpdateGroupChannelIDOperationCompleted(object arg) {
-            if ((this.dj != null)) {
+            if ((this.UpdateGroupChannelIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dj(this, new UpdateGroupChannelIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateGroupChannelIDCompletedEvent(this, new UpdateGroupChannelIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -565,9 +565,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnVoidInvoiceOperationCompleted(object arg) {
-            if ((this.dk != null)) {
+            if ((this.VoidInvoiceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dk(this, new VoidInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VoidInvoiceCompletedEvent(this, new VoidInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

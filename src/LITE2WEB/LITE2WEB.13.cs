@@ -62,13 +62,13 @@ namespace DorleNia.LITE2WEB {
         /// including any error, is dropped without notice.
         /// </summary>
         private void OnVoidAllInvoicesOnReserOperationCompleted(object arg) {
-            if ((this.dl != null)) {
+            if ((this.VoidAllInvoicesOnReserCompletedEvent != null)) {
                 // The cast holds because this callback is only registered with InvokeAsync, which
                 // always supplies InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Errors and cancellation are not thrown here. They are carried in the event args,
                 // and reading the result when Error is set raises the error there instead.
-                this.dl(this, new VoidAllInvoicesOnReserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VoidAllInvoicesOnReserCompletedEvent(this, new VoidAllInvoicesOnReserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -110,9 +110,9 @@ namespace DorleNia.LITE2WEB {
         /// when no handler is attached.
         /// </summary>
         private void OnSaveInvoiceOperationCompleted(object arg) {
-            if ((this.dm != null)) {
+            if ((this.SaveInvoiceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dm(this, new SaveInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveInvoiceCompletedEvent(this, new SaveInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -144,9 +144,9 @@ namespace DorleNia.LITE2WEB {
         /// The reply is dropped when no handler is attached.
         /// </summary>
         private void OnSaveRoomOperationCompleted(object arg) {
-            if ((this.dn != null)) {
+            if ((this.SaveRoomCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dn(this, new SaveRoomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveRoomCompletedEvent(this, new SaveRoomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -174,9 +174,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnSaveReferralOperationCompleted(object arg) {
-            if ((this.dp != null)) {
+            if ((this.SaveReferralCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dp(this, new SaveReferralCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveReferralCompletedEvent(this, new SaveReferralCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,9 +219,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnGetReportDataOperationCompleted(object arg) {
-            if ((this.dq != null)) {
+            if ((this.GetReportDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dq(this, new GetReportDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReportDataCompletedEvent(this, new GetReportDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -254,9 +254,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnGetReservationsByStatusReportDataOperationCompleted(object arg) {
-            if ((this.dr != null)) {
+            if ((this.GetReservationsByStatusReportDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dr(this, new GetReservationsByStatusReportDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReservationsByStatusReportDataCompletedEvent(this, new GetReservationsByStatusReportDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -294,9 +294,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnGetDepositReportDataOperationCompleted(object arg) {
-            if ((this.ds != null)) {
+            if ((this.GetDepositReportDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ds(this, new GetDepositReportDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDepositReportDataCompletedEvent(this, new GetDepositReportDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -331,9 +331,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLoadProductsOperationCompleted(object arg) {
-            if ((this.dt != null)) {
+            if ((this.LoadProductsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dt(this, new LoadProductsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadProductsCompletedEvent(this, new LoadProductsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -366,9 +366,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLoadProductTypesOperationCompleted(object arg) {
-            if ((this.du != null)) {
+            if ((this.LoadProductTypesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.du(this, new LoadProductTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadProductTypesCompletedEvent(this, new LoadProductTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -398,9 +398,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLoadResTransOperationCompleted(object arg) {
-            if ((this.dv != null)) {
+            if ((this.LoadResTransCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dv(this, new LoadResTransCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadResTransCompletedEvent(this, new LoadResTransCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -431,9 +431,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLoadGroupResTransOperationCompleted(object arg) {
-            if ((this.dw != null)) {
+            if ((this.LoadGroupResTransCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dw(this, new LoadGroupResTransCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadGroupResTransCompletedEvent(this, new LoadGroupResTransCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -470,9 +470,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnSaveTransaction1OperationCompleted(object arg) {
-            if ((this.dx != null)) {
+            if ((this.SaveTransaction1CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dx(this, new SaveTransaction1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveTransaction1CompletedEvent(this, new SaveTransaction1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -505,9 +505,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnSaveTransaction2OperationCompleted(object arg) {
-            if ((this.dy != null)) {
+            if ((this.SaveTransaction2CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dy(this, new SaveTransaction2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveTransaction2CompletedEvent(this, new SaveTransaction2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -581,9 +581,9 @@ namespace DorleNia.LITE2WEB {
         /// message are lost.
         /// </summary>
         private void OnChargeAccommodation1OperationCompleted(object arg) {
-            if ((this.dz != null)) {
+            if ((this.ChargeAccommodation1CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dz(this, new ChargeAccommodation1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ChargeAccommodation1CompletedEvent(this, new ChargeAccommodation1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

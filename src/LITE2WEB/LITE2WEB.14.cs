@@ -47,13 +47,13 @@ namespace DorleNia.LITE2WEB {
         /// cancelled. If ea is null, the outcome is dropped and nothing else sees it.
         /// </summary>
         private void OnChargeAccommodation2OperationCompleted(object arg) {
-            if ((this.ea != null)) {
+            if ((this.ChargeAccommodation2CompletedEvent != null)) {
                 // The framework always passes an InvokeCompletedEventArgs here. The cast only
                 // unwraps it.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed on unchanged, so a failed call reaches
                 // the handler as an Error value rather than as a thrown exception.
-                this.ea(this, new ChargeAccommodation2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ChargeAccommodation2CompletedEvent(this, new ChargeAccommodation2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -121,9 +121,9 @@ namespace DorleNia.LITE2WEB {
         /// If eb is null when the call finishes, the result and any error are dropped.
         /// </summary>
         private void OnGetRateTransactionsOperationCompleted(object arg) {
-            if ((this.eb != null)) {
+            if ((this.GetRateTransactionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eb(this, new GetRateTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRateTransactionsCompletedEvent(this, new GetRateTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -166,9 +166,9 @@ namespace DorleNia.LITE2WEB {
         /// If ec is null, the completion is ignored.
         /// </summary>
         private void OnCancelTransactionOperationCompleted(object arg) {
-            if ((this.ec != null)) {
+            if ((this.CancelTransactionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ec(this, new CancelTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CancelTransactionCompletedEvent(this, new CancelTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -210,9 +210,9 @@ namespace DorleNia.LITE2WEB {
         /// If ed is null, the outcome is dropped.
         /// </summary>
         private void OnCancelTransactionsOperationCompleted(object arg) {
-            if ((this.ed != null)) {
+            if ((this.CancelTransactionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ed(this, new CancelTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CancelTransactionsCompletedEvent(this, new CancelTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -258,9 +258,9 @@ namespace DorleNia.LITE2WEB {
         /// If ee is null, the result is discarded.
         /// </summary>
         private void OnCancelAllTransactionsOperationCompleted(object arg) {
-            if ((this.ee != null)) {
+            if ((this.CancelAllTransactionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ee(this, new CancelAllTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CancelAllTransactionsCompletedEvent(this, new CancelAllTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -310,9 +310,9 @@ namespace DorleNia.LITE2WEB {
         /// If ef is null, the outcome is dropped.
         /// </summary>
         private void OnTransferAllTransactionsOperationCompleted(object arg) {
-            if ((this.ef != null)) {
+            if ((this.TransferAllTransactionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ef(this, new TransferAllTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TransferAllTransactionsCompletedEvent(this, new TransferAllTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -353,9 +353,9 @@ namespace DorleNia.LITE2WEB {
         /// If eg is null, the completion is ignored.
         /// </summary>
         private void OnTransferGroupTransactionsOperationCompleted(object arg) {
-            if ((this.eg != null)) {
+            if ((this.TransferGroupTransactionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eg(this, new TransferGroupTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TransferGroupTransactionsCompletedEvent(this, new TransferGroupTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -435,9 +435,9 @@ namespace DorleNia.LITE2WEB {
         /// If eh is null, the result is discarded.
         /// </summary>
         private void OnChangeGroupBookedByAndPayByOperationCompleted(object arg) {
-            if ((this.eh != null)) {
+            if ((this.ChangeGroupBookedByAndPayByCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eh(this, new ChangeGroupBookedByAndPayByCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ChangeGroupBookedByAndPayByCompletedEvent(this, new ChangeGroupBookedByAndPayByCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -487,9 +487,9 @@ namespace DorleNia.LITE2WEB {
         /// If ei is null, the outcome is dropped.
         /// </summary>
         private void OnChangeTransactionProductOperationCompleted(object arg) {
-            if ((this.ei != null)) {
+            if ((this.ChangeTransactionProductCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ei(this, new ChangeTransactionProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ChangeTransactionProductCompletedEvent(this, new ChangeTransactionProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -530,9 +530,9 @@ namespace DorleNia.LITE2WEB {
         /// If ej is null, the completion is ignored.
         /// </summary>
         private void OnEditTransactionOperationCompleted(object arg) {
-            if ((this.ej != null)) {
+            if ((this.EditTransactionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ej(this, new EditTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EditTransactionCompletedEvent(this, new EditTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -574,9 +574,9 @@ namespace DorleNia.LITE2WEB {
         /// If ek is null, the balances are lost.
         /// </summary>
         private void OnCalcReservationBalanceOperationCompleted(object arg) {
-            if ((this.ek != null)) {
+            if ((this.CalcReservationBalanceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ek(this, new CalcReservationBalanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CalcReservationBalanceCompletedEvent(this, new CalcReservationBalanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -616,9 +616,9 @@ namespace DorleNia.LITE2WEB {
         /// If el is null, the loaded data is dropped.
         /// </summary>
         private void OnLoadReferralOperationCompleted(object arg) {
-            if ((this.el != null)) {
+            if ((this.LoadReferralCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.el(this, new LoadReferralCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadReferralCompletedEvent(this, new LoadReferralCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -661,9 +661,9 @@ namespace DorleNia.LITE2WEB {
         /// If em is null, the result is discarded.
         /// </summary>
         private void OnLoadReferralsOperationCompleted(object arg) {
-            if ((this.em != null)) {
+            if ((this.LoadReferralsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.em(this, new LoadReferralsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadReferralsCompletedEvent(this, new LoadReferralsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

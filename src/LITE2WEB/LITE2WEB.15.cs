@@ -48,13 +48,13 @@ namespace DorleNia.LITE2WEB {
         private void OnLoadReferrals2OperationCompleted(object arg) {
             // When the field checked here is null, the completed call's result, error and
             // cancellation flag are all dropped silently. Nothing else keeps them.
-            if ((this.en != null)) {
+            if ((this.LoadReferrals2CompletedEvent != null)) {
                 // The argument posted back by InvokeAsync is always an InvokeCompletedEventArgs,
                 // so this cast only depends on that base class behaviour.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. When Error
                 // is set or Cancelled is true, Results cannot be relied on and should not be read.
-                this.en(this, new LoadReferrals2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadReferrals2CompletedEvent(this, new LoadReferrals2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -86,9 +86,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnDeleteProductsOperationCompleted(object arg) {
-            if ((this.eo != null)) {
+            if ((this.DeleteProductsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eo(this, new DeleteProductsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteProductsCompletedEvent(this, new DeleteProductsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -118,9 +118,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnDeleteProductOperationCompleted(object arg) {
-            if ((this.ep != null)) {
+            if ((this.DeleteProductCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ep(this, new DeleteProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteProductCompletedEvent(this, new DeleteProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,9 +151,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnDeleteProductTypeOperationCompleted(object arg) {
-            if ((this.eq != null)) {
+            if ((this.DeleteProductTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eq(this, new DeleteProductTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteProductTypeCompletedEvent(this, new DeleteProductTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -181,9 +181,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnDeleteRoomTypeOperationCompleted(object arg) {
-            if ((this.er != null)) {
+            if ((this.DeleteRoomTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.er(this, new DeleteRoomTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteRoomTypeCompletedEvent(this, new DeleteRoomTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -208,9 +208,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnDeleteReferralOperationCompleted(object arg) {
-            if ((this.es != null)) {
+            if ((this.DeleteReferralCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.es(this, new DeleteReferralCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteReferralCompletedEvent(this, new DeleteReferralCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -236,9 +236,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnGetVenueNameOperationCompleted(object arg) {
-            if ((this.et != null)) {
+            if ((this.GetVenueNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.et(this, new GetVenueNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetVenueNameCompletedEvent(this, new GetVenueNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -271,9 +271,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLoadTempReservationsOperationCompleted(object arg) {
-            if ((this.eu != null)) {
+            if ((this.LoadTempReservationsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eu(this, new LoadTempReservationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadTempReservationsCompletedEvent(this, new LoadTempReservationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -299,9 +299,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnUnHoldReservationOperationCompleted(object arg) {
-            if ((this.ev != null)) {
+            if ((this.UnHoldReservationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ev(this, new UnHoldReservationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UnHoldReservationCompletedEvent(this, new UnHoldReservationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -328,9 +328,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLoadSyncReservationsOperationCompleted(object arg) {
-            if ((this.ew != null)) {
+            if ((this.LoadSyncReservationsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ew(this, new LoadSyncReservationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadSyncReservationsCompletedEvent(this, new LoadSyncReservationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -359,9 +359,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnLoadHeldReservationsOperationCompleted(object arg) {
-            if ((this.ex != null)) {
+            if ((this.LoadHeldReservationsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ex(this, new LoadHeldReservationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadHeldReservationsCompletedEvent(this, new LoadHeldReservationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

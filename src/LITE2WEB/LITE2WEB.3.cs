@@ -48,178 +48,178 @@ namespace DorleNia.LITE2WEB {
             // Every event below follows this pattern: add and remove go through the shared helpers
             // on the event's own backing field. Each event must pass a distinct field, since two
             // events sharing one would deliver each other's completions.
-            add { AddEventHandler(ref am, value); }
+            add { AddEventHandler(ref SaveQuoteCompletedEvent, value); }
             // Passing the field by ref is required so CompareExchange can swap the stored delegate
             // itself; passing a copy would change only a local.
-            remove { RemoveEventHandler(ref am, value); }
+            remove { RemoveEventHandler(ref SaveQuoteCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event DeleteQuoteTransactionCompletedEventHandler DeleteQuoteTransactionCompleted {
-            add { AddEventHandler(ref an, value); }
-            remove { RemoveEventHandler(ref an, value); }
+            add { AddEventHandler(ref DeleteQuoteTransactionCompletedEvent, value); }
+            remove { RemoveEventHandler(ref DeleteQuoteTransactionCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event ChangeQuoteTransactionIDCompletedEventHandler ChangeQuoteTransactionIDCompleted {
-            add { AddEventHandler(ref ao, value); }
-            remove { RemoveEventHandler(ref ao, value); }
+            add { AddEventHandler(ref ChangeQuoteTransactionIDCompletedEvent, value); }
+            remove { RemoveEventHandler(ref ChangeQuoteTransactionIDCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetQuoteTransactionsCompletedEventHandler GetQuoteTransactionsCompleted {
-            add { AddEventHandler(ref ap, value); }
-            remove { RemoveEventHandler(ref ap, value); }
+            add { AddEventHandler(ref GetQuoteTransactionsCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetQuoteTransactionsCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event SearchReservationCompletedEventHandler SearchReservationCompleted {
-            add { AddEventHandler(ref aq, value); }
-            remove { RemoveEventHandler(ref aq, value); }
+            add { AddEventHandler(ref SearchReservationCompletedEvent, value); }
+            remove { RemoveEventHandler(ref SearchReservationCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event SearchContactCompletedEventHandler SearchContactCompleted {
-            add { AddEventHandler(ref ar, value); }
-            remove { RemoveEventHandler(ref ar, value); }
+            add { AddEventHandler(ref SearchContactCompletedEvent, value); }
+            remove { RemoveEventHandler(ref SearchContactCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event loadAllvenueUsersCompletedEventHandler loadAllvenueUsersCompleted {
-            add { AddEventHandler(ref at, value); }
-            remove { RemoveEventHandler(ref at, value); }
+            add { AddEventHandler(ref loadAllvenueUsersCompletedEvent, value); }
+            remove { RemoveEventHandler(ref loadAllvenueUsersCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event countReservationsOnProductCompletedEventHandler countReservationsOnProductCompleted {
-            add { AddEventHandler(ref au, value); }
-            remove { RemoveEventHandler(ref au, value); }
+            add { AddEventHandler(ref countReservationsOnProductCompletedEvent, value); }
+            remove { RemoveEventHandler(ref countReservationsOnProductCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event countNumerOFReservationsOnProductCompletedEventHandler countNumerOFReservationsOnProductCompleted {
-            add { AddEventHandler(ref av, value); }
-            remove { RemoveEventHandler(ref av, value); }
+            add { AddEventHandler(ref countNumerOFReservationsOnProductCompletedEvent, value); }
+            remove { RemoveEventHandler(ref countNumerOFReservationsOnProductCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetAvailableRoomsCompletedEventHandler GetAvailableRoomsCompleted {
-            add { AddEventHandler(ref aw, value); }
-            remove { RemoveEventHandler(ref aw, value); }
+            add { AddEventHandler(ref GetAvailableRoomsCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetAvailableRoomsCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event LoadAllVenuesCompletedEventHandler LoadAllVenuesCompleted {
-            add { AddEventHandler(ref ax, value); }
-            remove { RemoveEventHandler(ref ax, value); }
+            add { AddEventHandler(ref LoadAllVenuesCompletedEvent, value); }
+            remove { RemoveEventHandler(ref LoadAllVenuesCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event LoadChannelVenuesCompletedEventHandler LoadChannelVenuesCompleted {
-            add { AddEventHandler(ref ay, value); }
-            remove { RemoveEventHandler(ref ay, value); }
+            add { AddEventHandler(ref LoadChannelVenuesCompletedEvent, value); }
+            remove { RemoveEventHandler(ref LoadChannelVenuesCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event LoadAllUsersCompletedEventHandler LoadAllUsersCompleted {
-            add { AddEventHandler(ref az, value); }
-            remove { RemoveEventHandler(ref az, value); }
+            add { AddEventHandler(ref LoadAllUsersCompletedEvent, value); }
+            remove { RemoveEventHandler(ref LoadAllUsersCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event SaveUserCompletedEventHandler SaveUserCompleted {
-            add { AddEventHandler(ref ba, value); }
-            remove { RemoveEventHandler(ref ba, value); }
+            add { AddEventHandler(ref SaveUserCompletedEvent, value); }
+            remove { RemoveEventHandler(ref SaveUserCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event LoadGroupCompletedEventHandler LoadGroupCompleted {
-            add { AddEventHandler(ref bb, value); }
-            remove { RemoveEventHandler(ref bb, value); }
+            add { AddEventHandler(ref LoadGroupCompletedEvent, value); }
+            remove { RemoveEventHandler(ref LoadGroupCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event LoadGroupsCompletedEventHandler LoadGroupsCompleted {
-            add { AddEventHandler(ref bc, value); }
-            remove { RemoveEventHandler(ref bc, value); }
+            add { AddEventHandler(ref LoadGroupsCompletedEvent, value); }
+            remove { RemoveEventHandler(ref LoadGroupsCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event TransmitReservationsCompletedEventHandler TransmitReservationsCompleted {
-            add { AddEventHandler(ref bd, value); }
-            remove { RemoveEventHandler(ref bd, value); }
+            add { AddEventHandler(ref TransmitReservationsCompletedEvent, value); }
+            remove { RemoveEventHandler(ref TransmitReservationsCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event LoadUserCompletedEventHandler LoadUserCompleted {
-            add { AddEventHandler(ref be, value); }
-            remove { RemoveEventHandler(ref be, value); }
+            add { AddEventHandler(ref LoadUserCompletedEvent, value); }
+            remove { RemoveEventHandler(ref LoadUserCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event DeleteUserCompletedEventHandler DeleteUserCompleted {
-            add { AddEventHandler(ref bf, value); }
-            remove { RemoveEventHandler(ref bf, value); }
+            add { AddEventHandler(ref DeleteUserCompletedEvent, value); }
+            remove { RemoveEventHandler(ref DeleteUserCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event LoadAccountCompletedEventHandler LoadAccountCompleted {
-            add { AddEventHandler(ref bg, value); }
-            remove { RemoveEventHandler(ref bg, value); }
+            add { AddEventHandler(ref LoadAccountCompletedEvent, value); }
+            remove { RemoveEventHandler(ref LoadAccountCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event CheckIfAccountExistsCompletedEventHandler CheckIfAccountExistsCompleted {
-            add { AddEventHandler(ref bh, value); }
-            remove { RemoveEventHandler(ref bh, value); }
+            add { AddEventHandler(ref CheckIfAccountExistsCompletedEvent, value); }
+            remove { RemoveEventHandler(ref CheckIfAccountExistsCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event saveAccountCompletedEventHandler saveAccountCompleted {
-            add { AddEventHandler(ref bi, value); }
-            remove { RemoveEventHandler(ref bi, value); }
+            add { AddEventHandler(ref saveAccountCompletedEvent, value); }
+            remove { RemoveEventHandler(ref saveAccountCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event LoadAllAccountsCompletedEventHandler LoadAllAccountsCompleted {
-            add { AddEventHandler(ref bj, value); }
-            remove { RemoveEventHandler(ref bj, value); }
+            add { AddEventHandler(ref LoadAllAccountsCompletedEvent, value); }
+            remove { RemoveEventHandler(ref LoadAllAccountsCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event DeleteAccountCompletedEventHandler DeleteAccountCompleted {
-            add { AddEventHandler(ref bk, value); }
-            remove { RemoveEventHandler(ref bk, value); }
+            add { AddEventHandler(ref DeleteAccountCompletedEvent, value); }
+            remove { RemoveEventHandler(ref DeleteAccountCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetIntegratorsCompletedEventHandler GetIntegratorsCompleted {
-            add { AddEventHandler(ref bl, value); }
-            remove { RemoveEventHandler(ref bl, value); }
+            add { AddEventHandler(ref GetIntegratorsCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetIntegratorsCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event IsReservationBlockedRoomCompletedEventHandler IsReservationBlockedRoomCompleted {
-            add { AddEventHandler(ref bm, value); }
-            remove { RemoveEventHandler(ref bm, value); }
+            add { AddEventHandler(ref IsReservationBlockedRoomCompletedEvent, value); }
+            remove { RemoveEventHandler(ref IsReservationBlockedRoomCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetChannelsCompletedEventHandler GetChannelsCompleted {
-            add { AddEventHandler(ref bn, value); }
-            remove { RemoveEventHandler(ref bn, value); }
+            add { AddEventHandler(ref GetChannelsCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetChannelsCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetContactText1CompletedEventHandler GetContactText1Completed {
-            add { AddEventHandler(ref bo, value); }
-            remove { RemoveEventHandler(ref bo, value); }
+            add { AddEventHandler(ref GetContactText1CompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetContactText1CompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetContactText2CompletedEventHandler GetContactText2Completed {
-            add { AddEventHandler(ref bp, value); }
-            remove { RemoveEventHandler(ref bp, value); }
+            add { AddEventHandler(ref GetContactText2CompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetContactText2CompletedEvent, value); }
         }
     }
 }

@@ -12,7 +12,7 @@ namespace DorleNia.LITE2WEB {
             add {
                 // Take a single snapshot of the field. Every later step works from this value,
                 // never from a fresh read.
-                GetAccountContactRowContactIDCompletedEventHandler handler = this.ct;
+                GetAccountContactRowContactIDCompletedEventHandler handler = this.GetAccountContactRowContactIDCompletedEvent;
                 GetAccountContactRowContactIDCompletedEventHandler handler2;
                 do {
                     // Remember the value the new list is built from. The swap below succeeds only
@@ -29,7 +29,7 @@ namespace DorleNia.LITE2WEB {
                     // another thread subscribed or unsubscribed in between, the returned value
                     // differs, the new list is dropped, and the loop rebuilds from the returned
                     // value. No update is lost this way.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ct, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetAccountContactRowContactIDCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -37,7 +37,7 @@ namespace DorleNia.LITE2WEB {
             // retry-on-conflict rule applies.
             remove {
                 // Take a single snapshot to build the shortened list from.
-                GetAccountContactRowContactIDCompletedEventHandler handler = this.ct;
+                GetAccountContactRowContactIDCompletedEventHandler handler = this.GetAccountContactRowContactIDCompletedEvent;
                 GetAccountContactRowContactIDCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -50,7 +50,7 @@ namespace DorleNia.LITE2WEB {
                     // The same compare-and-swap as in add. A concurrent change makes the returned
                     // value differ from the snapshot, and the removal is retried against the newer
                     // list.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ct, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetAccountContactRowContactIDCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -64,7 +64,7 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event GetAccountRateNamesCompletedEventHandler GetAccountRateNamesCompleted {
             add {
-                GetAccountRateNamesCompletedEventHandler handler = this.cu;
+                GetAccountRateNamesCompletedEventHandler handler = this.GetAccountRateNamesCompletedEvent;
                 GetAccountRateNamesCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -72,19 +72,19 @@ namespace DorleNia.LITE2WEB {
                     // The reference comparison in the loop condition is deliberate. The cast to
                     // object avoids delegate equality, which compares invocation lists, so the
                     // loop ends only when the swap itself succeeded.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cu, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetAccountRateNamesCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                GetAccountRateNamesCompletedEventHandler handler = this.cu;
+                GetAccountRateNamesCompletedEventHandler handler = this.GetAccountRateNamesCompletedEvent;
                 GetAccountRateNamesCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetAccountRateNamesCompletedEventHandler handler3 = ((GetAccountRateNamesCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
                     // A no-op removal still passes through CompareExchange. The field is left as
                     // it was, and the loop exits at once.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cu, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetAccountRateNamesCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -96,24 +96,24 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event GetAccountRateNamesForReserCompletedEventHandler GetAccountRateNamesForReserCompleted {
             add {
-                GetAccountRateNamesForReserCompletedEventHandler handler = this.cv;
+                GetAccountRateNamesForReserCompletedEventHandler handler = this.GetAccountRateNamesForReserCompletedEvent;
                 GetAccountRateNamesForReserCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetAccountRateNamesForReserCompletedEventHandler handler3 = ((GetAccountRateNamesForReserCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // On contention, the value returned here becomes the next snapshot. That is
                     // why it is assigned back to handler and not discarded.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cv, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetAccountRateNamesForReserCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                GetAccountRateNamesForReserCompletedEventHandler handler = this.cv;
+                GetAccountRateNamesForReserCompletedEventHandler handler = this.GetAccountRateNamesForReserCompletedEvent;
                 GetAccountRateNamesForReserCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetAccountRateNamesForReserCompletedEventHandler handler3 = ((GetAccountRateNamesForReserCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cv, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetAccountRateNamesForReserCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -125,24 +125,24 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event SaveAccountRateNamesCompletedEventHandler SaveAccountRateNamesCompleted {
             add {
-                SaveAccountRateNamesCompletedEventHandler handler = this.cw;
+                SaveAccountRateNamesCompletedEventHandler handler = this.SaveAccountRateNamesCompletedEvent;
                 SaveAccountRateNamesCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SaveAccountRateNamesCompletedEventHandler handler3 = ((SaveAccountRateNamesCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // The swap succeeds only if no other thread replaced the list since it was
                     // read. Otherwise the loop retries.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cw, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.SaveAccountRateNamesCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                SaveAccountRateNamesCompletedEventHandler handler = this.cw;
+                SaveAccountRateNamesCompletedEventHandler handler = this.SaveAccountRateNamesCompletedEvent;
                 SaveAccountRateNamesCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SaveAccountRateNamesCompletedEventHandler handler3 = ((SaveAccountRateNamesCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cw, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.SaveAccountRateNamesCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -154,23 +154,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event CheckIfGroupIDExistsCompletedEventHandler CheckIfGroupIDExistsCompleted {
             add {
-                CheckIfGroupIDExistsCompletedEventHandler handler = this.cx;
+                CheckIfGroupIDExistsCompletedEventHandler handler = this.CheckIfGroupIDExistsCompletedEvent;
                 CheckIfGroupIDExistsCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     CheckIfGroupIDExistsCompletedEventHandler handler3 = ((CheckIfGroupIDExistsCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // Retry until the list built from the snapshot is the one actually stored.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cx, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.CheckIfGroupIDExistsCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                CheckIfGroupIDExistsCompletedEventHandler handler = this.cx;
+                CheckIfGroupIDExistsCompletedEventHandler handler = this.CheckIfGroupIDExistsCompletedEvent;
                 CheckIfGroupIDExistsCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     CheckIfGroupIDExistsCompletedEventHandler handler3 = ((CheckIfGroupIDExistsCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cx, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.CheckIfGroupIDExistsCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -182,24 +182,24 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event LoadGlobalGroupCompletedEventHandler LoadGlobalGroupCompleted {
             add {
-                LoadGlobalGroupCompletedEventHandler handler = this.cy;
+                LoadGlobalGroupCompletedEventHandler handler = this.LoadGlobalGroupCompletedEvent;
                 LoadGlobalGroupCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     LoadGlobalGroupCompletedEventHandler handler3 = ((LoadGlobalGroupCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cy, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LoadGlobalGroupCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                LoadGlobalGroupCompletedEventHandler handler = this.cy;
+                LoadGlobalGroupCompletedEventHandler handler = this.LoadGlobalGroupCompletedEvent;
                 LoadGlobalGroupCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     LoadGlobalGroupCompletedEventHandler handler3 = ((LoadGlobalGroupCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
                     // Removing the sole handler stores null here, leaving the event with no
                     // subscribers.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cy, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LoadGlobalGroupCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -211,23 +211,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event ChangeDateCompletedEventHandler ChangeDateCompleted {
             add {
-                ChangeDateCompletedEventHandler handler = this.cz;
+                ChangeDateCompletedEventHandler handler = this.ChangeDateCompletedEvent;
                 ChangeDateCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ChangeDateCompletedEventHandler handler3 = ((ChangeDateCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // Compare-and-swap against the snapshot taken at the top of this pass.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cz, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ChangeDateCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                ChangeDateCompletedEventHandler handler = this.cz;
+                ChangeDateCompletedEventHandler handler = this.ChangeDateCompletedEvent;
                 ChangeDateCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ChangeDateCompletedEventHandler handler3 = ((ChangeDateCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cz, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ChangeDateCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -239,23 +239,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event ChangeRemarksCompletedEventHandler ChangeRemarksCompleted {
             add {
-                ChangeRemarksCompletedEventHandler handler = this.da;
+                ChangeRemarksCompletedEventHandler handler = this.ChangeRemarksCompletedEvent;
                 ChangeRemarksCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ChangeRemarksCompletedEventHandler handler3 = ((ChangeRemarksCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // Appending a handler here puts it last in the invocation order.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.da, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ChangeRemarksCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                ChangeRemarksCompletedEventHandler handler = this.da;
+                ChangeRemarksCompletedEventHandler handler = this.ChangeRemarksCompletedEvent;
                 ChangeRemarksCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ChangeRemarksCompletedEventHandler handler3 = ((ChangeRemarksCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.da, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ChangeRemarksCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -267,24 +267,24 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event ResNoMoveCompletedEventHandler ResNoMoveCompleted {
             add {
-                ResNoMoveCompletedEventHandler handler = this.db;
+                ResNoMoveCompletedEventHandler handler = this.ResNoMoveCompletedEvent;
                 ResNoMoveCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ResNoMoveCompletedEventHandler handler3 = ((ResNoMoveCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // If another thread won the race, the loop rebuilds from the list that thread
                     // stored.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.db, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ResNoMoveCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                ResNoMoveCompletedEventHandler handler = this.db;
+                ResNoMoveCompletedEventHandler handler = this.ResNoMoveCompletedEvent;
                 ResNoMoveCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ResNoMoveCompletedEventHandler handler3 = ((ResNoMoveCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.db, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ResNoMoveCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -296,23 +296,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event ConvertToGroupCompletedEventHandler ConvertToGroupCompleted {
             add {
-                ConvertToGroupCompletedEventHandler handler = this.dc;
+                ConvertToGroupCompletedEventHandler handler = this.ConvertToGroupCompletedEvent;
                 ConvertToGroupCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ConvertToGroupCompletedEventHandler handler3 = ((ConvertToGroupCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dc, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ConvertToGroupCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                ConvertToGroupCompletedEventHandler handler = this.dc;
+                ConvertToGroupCompletedEventHandler handler = this.ConvertToGroupCompletedEvent;
                 ConvertToGroupCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ConvertToGroupCompletedEventHandler handler3 = ((ConvertToGroupCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
                     // Only the last matching entry is removed on each unsubscribe.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dc, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ConvertToGroupCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -324,23 +324,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event SaveProductCompletedEventHandler SaveProductCompleted {
             add {
-                SaveProductCompletedEventHandler handler = this.dd;
+                SaveProductCompletedEventHandler handler = this.SaveProductCompletedEvent;
                 SaveProductCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SaveProductCompletedEventHandler handler3 = ((SaveProductCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // Compare-and-swap; a mismatch means the loop runs again.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dd, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.SaveProductCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                SaveProductCompletedEventHandler handler = this.dd;
+                SaveProductCompletedEventHandler handler = this.SaveProductCompletedEvent;
                 SaveProductCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SaveProductCompletedEventHandler handler3 = ((SaveProductCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dd, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.SaveProductCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -352,23 +352,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event SaveProductTypeCompletedEventHandler SaveProductTypeCompleted {
             add {
-                SaveProductTypeCompletedEventHandler handler = this.de;
+                SaveProductTypeCompletedEventHandler handler = this.SaveProductTypeCompletedEvent;
                 SaveProductTypeCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SaveProductTypeCompletedEventHandler handler3 = ((SaveProductTypeCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // The swap succeeds only against the unchanged snapshot.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.de, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.SaveProductTypeCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                SaveProductTypeCompletedEventHandler handler = this.de;
+                SaveProductTypeCompletedEventHandler handler = this.SaveProductTypeCompletedEvent;
                 SaveProductTypeCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SaveProductTypeCompletedEventHandler handler3 = ((SaveProductTypeCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.de, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.SaveProductTypeCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -380,23 +380,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event SaveRoomTypeCompletedEventHandler SaveRoomTypeCompleted {
             add {
-                SaveRoomTypeCompletedEventHandler handler = this.df;
+                SaveRoomTypeCompletedEventHandler handler = this.SaveRoomTypeCompletedEvent;
                 SaveRoomTypeCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SaveRoomTypeCompletedEventHandler handler3 = ((SaveRoomTypeCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // A retry happens only when another thread changed the field in between.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.df, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.SaveRoomTypeCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                SaveRoomTypeCompletedEventHandler handler = this.df;
+                SaveRoomTypeCompletedEventHandler handler = this.SaveRoomTypeCompletedEvent;
                 SaveRoomTypeCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SaveRoomTypeCompletedEventHandler handler3 = ((SaveRoomTypeCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.df, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.SaveRoomTypeCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -408,23 +408,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event LoadInvoiceCompletedEventHandler LoadInvoiceCompleted {
             add {
-                LoadInvoiceCompletedEventHandler handler = this.dg;
+                LoadInvoiceCompletedEventHandler handler = this.LoadInvoiceCompletedEvent;
                 LoadInvoiceCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     LoadInvoiceCompletedEventHandler handler3 = ((LoadInvoiceCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // The new list is stored only if the field still holds the snapshot.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dg, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LoadInvoiceCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                LoadInvoiceCompletedEventHandler handler = this.dg;
+                LoadInvoiceCompletedEventHandler handler = this.LoadInvoiceCompletedEvent;
                 LoadInvoiceCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     LoadInvoiceCompletedEventHandler handler3 = ((LoadInvoiceCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dg, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LoadInvoiceCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -436,23 +436,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event LoadAllInvoicesOnReserCompletedEventHandler LoadAllInvoicesOnReserCompleted {
             add {
-                LoadAllInvoicesOnReserCompletedEventHandler handler = this.dh;
+                LoadAllInvoicesOnReserCompletedEventHandler handler = this.LoadAllInvoicesOnReserCompletedEvent;
                 LoadAllInvoicesOnReserCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     LoadAllInvoicesOnReserCompletedEventHandler handler3 = ((LoadAllInvoicesOnReserCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dh, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LoadAllInvoicesOnReserCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                LoadAllInvoicesOnReserCompletedEventHandler handler = this.dh;
+                LoadAllInvoicesOnReserCompletedEventHandler handler = this.LoadAllInvoicesOnReserCompletedEvent;
                 LoadAllInvoicesOnReserCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     LoadAllInvoicesOnReserCompletedEventHandler handler3 = ((LoadAllInvoicesOnReserCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
                     // Removing a handler that is not subscribed leaves the list unchanged.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dh, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LoadAllInvoicesOnReserCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -464,23 +464,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event ChangeInvoiceDateCompletedEventHandler ChangeInvoiceDateCompleted {
             add {
-                ChangeInvoiceDateCompletedEventHandler handler = this.di;
+                ChangeInvoiceDateCompletedEventHandler handler = this.ChangeInvoiceDateCompletedEvent;
                 ChangeInvoiceDateCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ChangeInvoiceDateCompletedEventHandler handler3 = ((ChangeInvoiceDateCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // Compare-and-swap against the snapshot; the loop retries on conflict.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.di, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ChangeInvoiceDateCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                ChangeInvoiceDateCompletedEventHandler handler = this.di;
+                ChangeInvoiceDateCompletedEventHandler handler = this.ChangeInvoiceDateCompletedEvent;
                 ChangeInvoiceDateCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ChangeInvoiceDateCompletedEventHandler handler3 = ((ChangeInvoiceDateCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.di, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ChangeInvoiceDateCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -492,23 +492,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event UpdateGroupChannelIDCompletedEventHandler UpdateGroupChannelIDCompleted {
             add {
-                UpdateGroupChannelIDCompletedEventHandler handler = this.dj;
+                UpdateGroupChannelIDCompletedEventHandler handler = this.UpdateGroupChannelIDCompletedEvent;
                 UpdateGroupChannelIDCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     UpdateGroupChannelIDCompletedEventHandler handler3 = ((UpdateGroupChannelIDCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // Only a successful swap ends the loop.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dj, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.UpdateGroupChannelIDCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                UpdateGroupChannelIDCompletedEventHandler handler = this.dj;
+                UpdateGroupChannelIDCompletedEventHandler handler = this.UpdateGroupChannelIDCompletedEvent;
                 UpdateGroupChannelIDCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     UpdateGroupChannelIDCompletedEventHandler handler3 = ((UpdateGroupChannelIDCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dj, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.UpdateGroupChannelIDCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -520,23 +520,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event VoidInvoiceCompletedEventHandler VoidInvoiceCompleted {
             add {
-                VoidInvoiceCompletedEventHandler handler = this.dk;
+                VoidInvoiceCompletedEventHandler handler = this.VoidInvoiceCompletedEvent;
                 VoidInvoiceCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     VoidInvoiceCompletedEventHandler handler3 = ((VoidInvoiceCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dk, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.VoidInvoiceCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                VoidInvoiceCompletedEventHandler handler = this.dk;
+                VoidInvoiceCompletedEventHandler handler = this.VoidInvoiceCompletedEvent;
                 VoidInvoiceCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     VoidInvoiceCompletedEventHandler handler3 = ((VoidInvoiceCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
                     // Unsubscribing the last handler returns the field to null.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dk, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.VoidInvoiceCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -548,23 +548,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event VoidAllInvoicesOnReserCompletedEventHandler VoidAllInvoicesOnReserCompleted {
             add {
-                VoidAllInvoicesOnReserCompletedEventHandler handler = this.dl;
+                VoidAllInvoicesOnReserCompletedEventHandler handler = this.VoidAllInvoicesOnReserCompletedEvent;
                 VoidAllInvoicesOnReserCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     VoidAllInvoicesOnReserCompletedEventHandler handler3 = ((VoidAllInvoicesOnReserCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // On a lost race, the returned value becomes the next snapshot.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dl, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.VoidAllInvoicesOnReserCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                VoidAllInvoicesOnReserCompletedEventHandler handler = this.dl;
+                VoidAllInvoicesOnReserCompletedEventHandler handler = this.VoidAllInvoicesOnReserCompletedEvent;
                 VoidAllInvoicesOnReserCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     VoidAllInvoicesOnReserCompletedEventHandler handler3 = ((VoidAllInvoicesOnReserCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dl, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.VoidAllInvoicesOnReserCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -575,23 +575,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event SaveInvoiceCompletedEventHandler SaveInvoiceCompleted {
             add {
-                SaveInvoiceCompletedEventHandler handler = this.dm;
+                SaveInvoiceCompletedEventHandler handler = this.SaveInvoiceCompletedEvent;
                 SaveInvoiceCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SaveInvoiceCompletedEventHandler handler3 = ((SaveInvoiceCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // The new list is stored only if no other thread replaced the field first.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dm, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.SaveInvoiceCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                SaveInvoiceCompletedEventHandler handler = this.dm;
+                SaveInvoiceCompletedEventHandler handler = this.SaveInvoiceCompletedEvent;
                 SaveInvoiceCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SaveInvoiceCompletedEventHandler handler3 = ((SaveInvoiceCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dm, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.SaveInvoiceCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -602,23 +602,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event SaveRoomCompletedEventHandler SaveRoomCompleted {
             add {
-                SaveRoomCompletedEventHandler handler = this.dn;
+                SaveRoomCompletedEventHandler handler = this.SaveRoomCompletedEvent;
                 SaveRoomCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SaveRoomCompletedEventHandler handler3 = ((SaveRoomCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // Compare-and-swap; the loop repeats on mismatch.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dn, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.SaveRoomCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                SaveRoomCompletedEventHandler handler = this.dn;
+                SaveRoomCompletedEventHandler handler = this.SaveRoomCompletedEvent;
                 SaveRoomCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SaveRoomCompletedEventHandler handler3 = ((SaveRoomCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dn, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.SaveRoomCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -630,23 +630,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event SaveReferralCompletedEventHandler SaveReferralCompleted {
             add {
-                SaveReferralCompletedEventHandler handler = this.dp;
+                SaveReferralCompletedEventHandler handler = this.SaveReferralCompletedEvent;
                 SaveReferralCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SaveReferralCompletedEventHandler handler3 = ((SaveReferralCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // A retry rebuilds the list from whatever another thread stored.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dp, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.SaveReferralCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                SaveReferralCompletedEventHandler handler = this.dp;
+                SaveReferralCompletedEventHandler handler = this.SaveReferralCompletedEvent;
                 SaveReferralCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     SaveReferralCompletedEventHandler handler3 = ((SaveReferralCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dp, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.SaveReferralCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -658,23 +658,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event GetReportDataCompletedEventHandler GetReportDataCompleted {
             add {
-                GetReportDataCompletedEventHandler handler = this.dq;
+                GetReportDataCompletedEventHandler handler = this.GetReportDataCompletedEvent;
                 GetReportDataCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetReportDataCompletedEventHandler handler3 = ((GetReportDataCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // The new list is stored only against the unchanged snapshot.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dq, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetReportDataCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                GetReportDataCompletedEventHandler handler = this.dq;
+                GetReportDataCompletedEventHandler handler = this.GetReportDataCompletedEvent;
                 GetReportDataCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetReportDataCompletedEventHandler handler3 = ((GetReportDataCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dq, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetReportDataCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -686,23 +686,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event GetReservationsByStatusReportDataCompletedEventHandler GetReservationsByStatusReportDataCompleted {
             add {
-                GetReservationsByStatusReportDataCompletedEventHandler handler = this.dr;
+                GetReservationsByStatusReportDataCompletedEventHandler handler = this.GetReservationsByStatusReportDataCompletedEvent;
                 GetReservationsByStatusReportDataCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetReservationsByStatusReportDataCompletedEventHandler handler3 = ((GetReservationsByStatusReportDataCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // Compare-and-swap, retried if the field moved.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dr, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetReservationsByStatusReportDataCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                GetReservationsByStatusReportDataCompletedEventHandler handler = this.dr;
+                GetReservationsByStatusReportDataCompletedEventHandler handler = this.GetReservationsByStatusReportDataCompletedEvent;
                 GetReservationsByStatusReportDataCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetReservationsByStatusReportDataCompletedEventHandler handler3 = ((GetReservationsByStatusReportDataCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dr, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetReservationsByStatusReportDataCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -713,23 +713,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event GetDepositReportDataCompletedEventHandler GetDepositReportDataCompleted {
             add {
-                GetDepositReportDataCompletedEventHandler handler = this.ds;
+                GetDepositReportDataCompletedEventHandler handler = this.GetDepositReportDataCompletedEvent;
                 GetDepositReportDataCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetDepositReportDataCompletedEventHandler handler3 = ((GetDepositReportDataCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ds, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetDepositReportDataCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                GetDepositReportDataCompletedEventHandler handler = this.ds;
+                GetDepositReportDataCompletedEventHandler handler = this.GetDepositReportDataCompletedEvent;
                 GetDepositReportDataCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetDepositReportDataCompletedEventHandler handler3 = ((GetDepositReportDataCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
                     // Only the last occurrence of the handler is removed.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ds, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetDepositReportDataCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -741,23 +741,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event LoadProductsCompletedEventHandler LoadProductsCompleted {
             add {
-                LoadProductsCompletedEventHandler handler = this.dt;
+                LoadProductsCompletedEventHandler handler = this.LoadProductsCompletedEvent;
                 LoadProductsCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     LoadProductsCompletedEventHandler handler3 = ((LoadProductsCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // The loop ends only once the swap took effect.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dt, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LoadProductsCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                LoadProductsCompletedEventHandler handler = this.dt;
+                LoadProductsCompletedEventHandler handler = this.LoadProductsCompletedEvent;
                 LoadProductsCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     LoadProductsCompletedEventHandler handler3 = ((LoadProductsCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dt, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LoadProductsCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -769,23 +769,23 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event LoadProductTypesCompletedEventHandler LoadProductTypesCompleted {
             add {
-                LoadProductTypesCompletedEventHandler handler = this.du;
+                LoadProductTypesCompletedEventHandler handler = this.LoadProductTypesCompletedEvent;
                 LoadProductTypesCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     LoadProductTypesCompletedEventHandler handler3 = ((LoadProductTypesCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // Compare-and-swap against the snapshot; retried on conflict.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.du, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LoadProductTypesCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                LoadProductTypesCompletedEventHandler handler = this.du;
+                LoadProductTypesCompletedEventHandler handler = this.LoadProductTypesCompletedEvent;
                 LoadProductTypesCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     LoadProductTypesCompletedEventHandler handler3 = ((LoadProductTypesCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.du, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LoadProductTypesCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
@@ -796,24 +796,24 @@ namespace DorleNia.LITE2WEB {
         /// </summary>
         public event LoadResTransCompletedEventHandler LoadResTransCompleted {
             add {
-                LoadResTransCompletedEventHandler handler = this.dv;
+                LoadResTransCompletedEventHandler handler = this.LoadResTransCompletedEvent;
                 LoadResTransCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     LoadResTransCompletedEventHandler handler3 = ((LoadResTransCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // If another thread changed the list, the loop rebuilds from that thread's
                     // value.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dv, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LoadResTransCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }
             remove {
-                LoadResTransCompletedEventHandler handler = this.dv;
+                LoadResTransCompletedEventHandler handler = this.LoadResTransCompletedEvent;
                 LoadResTransCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     LoadResTransCompletedEventHandler handler3 = ((LoadResTransCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dv, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LoadResTransCompletedEvent, handler3, handler2);
                 }
                     while ((object)handler != (object)handler2);
             }

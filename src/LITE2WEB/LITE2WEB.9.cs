@@ -404,9 +404,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnSaveQuoteOperationCompleted(object arg) {
-            if ((this.am != null)) {
+            if ((this.SaveQuoteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new SaveQuoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveQuoteCompletedEvent(this, new SaveQuoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -435,9 +435,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnDeleteQuoteTransactionOperationCompleted(object arg) {
-            if ((this.an != null)) {
+            if ((this.DeleteQuoteTransactionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new DeleteQuoteTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteQuoteTransactionCompletedEvent(this, new DeleteQuoteTransactionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -472,9 +472,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnChangeQuoteTransactionIDOperationCompleted(object arg) {
-            if ((this.ao != null)) {
+            if ((this.ChangeQuoteTransactionIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new ChangeQuoteTransactionIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ChangeQuoteTransactionIDCompletedEvent(this, new ChangeQuoteTransactionIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -516,9 +516,9 @@ namespace DorleNia.LITE2WEB {
         }
         
         private void OnGetQuoteTransactionsOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.GetQuoteTransactionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new GetQuoteTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetQuoteTransactionsCompletedEvent(this, new GetQuoteTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -598,9 +598,9 @@ namespace DorleNia.LITE2WEB {
         /// The event args carry the bool and the buffer from the results array.
         /// </summary>
         private void OnSearchReservationOperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.SearchReservationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new SearchReservationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchReservationCompletedEvent(this, new SearchReservationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -342,8 +342,7 @@ namespace DorleNia
                     fs.Close();
                 }
 
-                string newIndex = "";
-                newIndex += pResID.ToString() + " - " + pVenueID.ToString() + " - " + FirstName + " " + LastName;
+                string newIndex = pResID.ToString() + " - " + pVenueID.ToString() + " - " + FirstName + " " + LastName;
                 
                 // 
                 // check if wasn't already here ?
@@ -491,7 +490,7 @@ namespace DorleNia
 
         public static string getSuperLordaliaPassword()
         {
-            int LinkPassword = (int) DateTime.Now.Day * DateTime.Now.Hour + DateTime.Now.Month;
+            int LinkPassword = DateTime.Now.Day * DateTime.Now.Hour + DateTime.Now.Month;
 
             return LinkPassword.ToString();
         }

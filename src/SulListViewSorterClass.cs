@@ -22,7 +22,7 @@ namespace DorleNia
         {
             SortListView(pSender, 0, dataType.Text);
         }
-        public static void SortListView(object pSender, int pColumn, dataType pDateType)
+        public static void SortListView(object pSender, int pColumn, dataType pDataType)
         {
             ListView lvList = (ListView)pSender;
             SulListViewSorterClass sorter = lvList.ListViewItemSorter as SulListViewSorterClass;
@@ -56,7 +56,7 @@ namespace DorleNia
             //
             // Regsiter data type to sort by
             //
-            sorter.mDataType = pDateType;
+            sorter.mDataType = pDataType;
 
             //
             // Initiate sorting procedure

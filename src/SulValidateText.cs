@@ -110,7 +110,7 @@ namespace DorleNia
 			stringChars = sourceString.ToCharArray();
 			for (i = 0; i < stringChars.Length; i++ )
 			{
-				if (checkCheckArray((char)stringChars[i], validChars) == false)
+				if (checkCheckArray(stringChars[i], validChars) == false)
 					return false;
 			}
 			return true;

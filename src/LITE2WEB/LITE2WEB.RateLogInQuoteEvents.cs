@@ -159,666 +159,666 @@ namespace DorleNia.LITE2WEB {
             add {
                 // The snapshot is read without a lock. A stale value only costs one more pass,
                 // because the exchange below rejects it and returns the fresh value.
-                DownloadCountriesCompletedEventHandler downloadCountriesCompletedEventHandler = this.DownloadCountriesCompletedEvent;
-                DownloadCountriesCompletedEventHandler DownloadCountriesCompletedEventHandler2;
+                DownloadCountriesCompletedEventHandler current = this.DownloadCountriesCompletedEvent;
+                DownloadCountriesCompletedEventHandler previous;
                 do {
-                    DownloadCountriesCompletedEventHandler2 = downloadCountriesCompletedEventHandler;
+                    previous = current;
                     // Delegates are immutable, so Combine builds a new list rather than changing
                     // the snapshot. Threads that are invoking the old list keep a consistent copy.
                     // Combining with a null snapshot yields just the new handler. Adding a null
                     // handler yields the snapshot unchanged, so the exchange succeeds without
                     // changing anything. Adding the same handler twice puts it in the list twice,
                     // and it then runs twice per event.
-                    DownloadCountriesCompletedEventHandler value2 = (DownloadCountriesCompletedEventHandler)System.Delegate.Combine(DownloadCountriesCompletedEventHandler2, value);
+                    DownloadCountriesCompletedEventHandler updated = (DownloadCountriesCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // CompareExchange stores the combined list only if the field still holds the
                     // snapshot taken at the top of this loop pass. It returns whatever the field
                     // held at that moment, so a concurrent subscriber's change is never
                     // overwritten. When another thread got in first, the returned value becomes
                     // the new snapshot and the combine is redone on top of it.
-                    downloadCountriesCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.DownloadCountriesCompletedEvent, value2, DownloadCountriesCompletedEventHandler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DownloadCountriesCompletedEvent, updated, previous);
                 }
-                while ((object)downloadCountriesCompletedEventHandler != DownloadCountriesCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
                 // Same lock-free retry pattern as the add accessor. Add and remove work on the
                 // same field, so a subscribe racing with an unsubscribe on another thread cannot
                 // lose either change.
-                DownloadCountriesCompletedEventHandler downloadCountriesCompletedEventHandler = this.DownloadCountriesCompletedEvent;
-                DownloadCountriesCompletedEventHandler DownloadCountriesCompletedEventHandler2;
+                DownloadCountriesCompletedEventHandler current = this.DownloadCountriesCompletedEvent;
+                DownloadCountriesCompletedEventHandler previous;
                 do {
-                    DownloadCountriesCompletedEventHandler2 = downloadCountriesCompletedEventHandler;
+                    previous = current;
                     // Remove takes out the last occurrence of the handler. If the handler was
                     // added twice, one copy stays subscribed. If the handler was never added, the
                     // snapshot comes back unchanged and the loop ends after one exchange. Removing
                     // the only handler yields null, which puts the event back into its
                     // unsubscribed state.
-                    DownloadCountriesCompletedEventHandler value2 = (DownloadCountriesCompletedEventHandler)System.Delegate.Remove(DownloadCountriesCompletedEventHandler2, value);
-                    downloadCountriesCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.DownloadCountriesCompletedEvent, value2, DownloadCountriesCompletedEventHandler2);
+                    DownloadCountriesCompletedEventHandler updated = (DownloadCountriesCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DownloadCountriesCompletedEvent, updated, previous);
                 }
-                while ((object)downloadCountriesCompletedEventHandler != DownloadCountriesCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
         
         /// <remarks/>
         public event DownloadVenueMonthRatesCompletedEventHandler DownloadVenueMonthRatesCompleted {
             add {
-                DownloadVenueMonthRatesCompletedEventHandler downloadVenueMonthRatesCompletedEventHandler = this.DownloadVenueMonthRatesCompletedEvent;
-                DownloadVenueMonthRatesCompletedEventHandler DownloadVenueMonthRatesCompletedEventHandler2;
+                DownloadVenueMonthRatesCompletedEventHandler current = this.DownloadVenueMonthRatesCompletedEvent;
+                DownloadVenueMonthRatesCompletedEventHandler previous;
                 do {
-                    DownloadVenueMonthRatesCompletedEventHandler2 = downloadVenueMonthRatesCompletedEventHandler;
+                    previous = current;
                     // Combine returns a new list, and the exchange publishes it only if the field
                     // is still the snapshot. On a race the loop retries with the value the
                     // exchange returned.
-                    DownloadVenueMonthRatesCompletedEventHandler value2 = (DownloadVenueMonthRatesCompletedEventHandler)System.Delegate.Combine(DownloadVenueMonthRatesCompletedEventHandler2, value);
-                    downloadVenueMonthRatesCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.DownloadVenueMonthRatesCompletedEvent, value2, DownloadVenueMonthRatesCompletedEventHandler2);
+                    DownloadVenueMonthRatesCompletedEventHandler updated = (DownloadVenueMonthRatesCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DownloadVenueMonthRatesCompletedEvent, updated, previous);
                 }
-                while ((object)downloadVenueMonthRatesCompletedEventHandler != DownloadVenueMonthRatesCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                DownloadVenueMonthRatesCompletedEventHandler downloadVenueMonthRatesCompletedEventHandler = this.DownloadVenueMonthRatesCompletedEvent;
-                DownloadVenueMonthRatesCompletedEventHandler DownloadVenueMonthRatesCompletedEventHandler2;
+                DownloadVenueMonthRatesCompletedEventHandler current = this.DownloadVenueMonthRatesCompletedEvent;
+                DownloadVenueMonthRatesCompletedEventHandler previous;
                 do {
-                    DownloadVenueMonthRatesCompletedEventHandler2 = downloadVenueMonthRatesCompletedEventHandler;
+                    previous = current;
                     // Removing a handler that is not subscribed leaves the list unchanged.
                     // Removing the last one leaves null.
-                    DownloadVenueMonthRatesCompletedEventHandler value2 = (DownloadVenueMonthRatesCompletedEventHandler)System.Delegate.Remove(DownloadVenueMonthRatesCompletedEventHandler2, value);
-                    downloadVenueMonthRatesCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.DownloadVenueMonthRatesCompletedEvent, value2, DownloadVenueMonthRatesCompletedEventHandler2);
+                    DownloadVenueMonthRatesCompletedEventHandler updated = (DownloadVenueMonthRatesCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DownloadVenueMonthRatesCompletedEvent, updated, previous);
                 }
-                while ((object)downloadVenueMonthRatesCompletedEventHandler != DownloadVenueMonthRatesCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
         
         /// <remarks/>
         public event DownloadVenueDefaultMonthRatesCompletedEventHandler DownloadVenueDefaultMonthRatesCompleted {
             add {
-                DownloadVenueDefaultMonthRatesCompletedEventHandler downloadVenueDefaultMonthRatesCompletedEventHandler = this.DownloadVenueDefaultMonthRatesCompletedEvent;
-                DownloadVenueDefaultMonthRatesCompletedEventHandler DownloadVenueDefaultMonthRatesCompletedEventHandler2;
+                DownloadVenueDefaultMonthRatesCompletedEventHandler current = this.DownloadVenueDefaultMonthRatesCompletedEvent;
+                DownloadVenueDefaultMonthRatesCompletedEventHandler previous;
                 do {
-                    DownloadVenueDefaultMonthRatesCompletedEventHandler2 = downloadVenueDefaultMonthRatesCompletedEventHandler;
+                    previous = current;
                     // Same retrying exchange as the other events, so concurrent subscriptions to
                     // this event are all kept.
-                    DownloadVenueDefaultMonthRatesCompletedEventHandler value2 = (DownloadVenueDefaultMonthRatesCompletedEventHandler)System.Delegate.Combine(DownloadVenueDefaultMonthRatesCompletedEventHandler2, value);
-                    downloadVenueDefaultMonthRatesCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.DownloadVenueDefaultMonthRatesCompletedEvent, value2, DownloadVenueDefaultMonthRatesCompletedEventHandler2);
+                    DownloadVenueDefaultMonthRatesCompletedEventHandler updated = (DownloadVenueDefaultMonthRatesCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DownloadVenueDefaultMonthRatesCompletedEvent, updated, previous);
                 }
-                while ((object)downloadVenueDefaultMonthRatesCompletedEventHandler != DownloadVenueDefaultMonthRatesCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                DownloadVenueDefaultMonthRatesCompletedEventHandler downloadVenueDefaultMonthRatesCompletedEventHandler = this.DownloadVenueDefaultMonthRatesCompletedEvent;
-                DownloadVenueDefaultMonthRatesCompletedEventHandler DownloadVenueDefaultMonthRatesCompletedEventHandler2;
+                DownloadVenueDefaultMonthRatesCompletedEventHandler current = this.DownloadVenueDefaultMonthRatesCompletedEvent;
+                DownloadVenueDefaultMonthRatesCompletedEventHandler previous;
                 do {
-                    DownloadVenueDefaultMonthRatesCompletedEventHandler2 = downloadVenueDefaultMonthRatesCompletedEventHandler;
+                    previous = current;
                     // Only the last matching occurrence is removed. A handler added twice must be
                     // removed twice.
-                    DownloadVenueDefaultMonthRatesCompletedEventHandler value2 = (DownloadVenueDefaultMonthRatesCompletedEventHandler)System.Delegate.Remove(DownloadVenueDefaultMonthRatesCompletedEventHandler2, value);
-                    downloadVenueDefaultMonthRatesCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.DownloadVenueDefaultMonthRatesCompletedEvent, value2, DownloadVenueDefaultMonthRatesCompletedEventHandler2);
+                    DownloadVenueDefaultMonthRatesCompletedEventHandler updated = (DownloadVenueDefaultMonthRatesCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DownloadVenueDefaultMonthRatesCompletedEvent, updated, previous);
                 }
-                while ((object)downloadVenueDefaultMonthRatesCompletedEventHandler != DownloadVenueDefaultMonthRatesCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
 
         /// <remarks/>
         public event UploadMonthRatesCompletedEventHandler UploadMonthRatesCompleted {
             add {
-                UploadMonthRatesCompletedEventHandler uploadMonthRatesCompletedEventHandler = this.UploadMonthRatesCompletedEvent;
-                UploadMonthRatesCompletedEventHandler UploadMonthRatesCompletedEventHandler2;
+                UploadMonthRatesCompletedEventHandler current = this.UploadMonthRatesCompletedEvent;
+                UploadMonthRatesCompletedEventHandler previous;
                 do {
-                    UploadMonthRatesCompletedEventHandler2 = uploadMonthRatesCompletedEventHandler;
+                    previous = current;
                     // The new list is built from the snapshot and published only if no other
                     // thread replaced the field in the meantime.
-                    UploadMonthRatesCompletedEventHandler value2 = (UploadMonthRatesCompletedEventHandler)System.Delegate.Combine(UploadMonthRatesCompletedEventHandler2, value);
-                    uploadMonthRatesCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.UploadMonthRatesCompletedEvent, value2, UploadMonthRatesCompletedEventHandler2);
+                    UploadMonthRatesCompletedEventHandler updated = (UploadMonthRatesCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UploadMonthRatesCompletedEvent, updated, previous);
                 }
-                while ((object)uploadMonthRatesCompletedEventHandler != UploadMonthRatesCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                UploadMonthRatesCompletedEventHandler uploadMonthRatesCompletedEventHandler = this.UploadMonthRatesCompletedEvent;
-                UploadMonthRatesCompletedEventHandler UploadMonthRatesCompletedEventHandler2;
+                UploadMonthRatesCompletedEventHandler current = this.UploadMonthRatesCompletedEvent;
+                UploadMonthRatesCompletedEventHandler previous;
                 do {
-                    UploadMonthRatesCompletedEventHandler2 = uploadMonthRatesCompletedEventHandler;
+                    previous = current;
                     // When another thread changes the field between the read and the exchange, the
                     // loop repeats with the newer list, so no unsubscribe is lost.
-                    UploadMonthRatesCompletedEventHandler value2 = (UploadMonthRatesCompletedEventHandler)System.Delegate.Remove(UploadMonthRatesCompletedEventHandler2, value);
-                    uploadMonthRatesCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.UploadMonthRatesCompletedEvent, value2, UploadMonthRatesCompletedEventHandler2);
+                    UploadMonthRatesCompletedEventHandler updated = (UploadMonthRatesCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UploadMonthRatesCompletedEvent, updated, previous);
                 }
-                while ((object)uploadMonthRatesCompletedEventHandler != UploadMonthRatesCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
 
         /// <remarks/>
         public event UploadRateNameCompletedEventHandler UploadRateNameCompleted {
             add {
-                UploadRateNameCompletedEventHandler uploadRateNameCompletedEventHandler = this.UploadRateNameCompletedEvent;
-                UploadRateNameCompletedEventHandler UploadRateNameCompletedEventHandler2;
+                UploadRateNameCompletedEventHandler current = this.UploadRateNameCompletedEvent;
+                UploadRateNameCompletedEventHandler previous;
                 do {
-                    UploadRateNameCompletedEventHandler2 = uploadRateNameCompletedEventHandler;
+                    previous = current;
                     // Adding a null handler leaves the list as it is, and the loop still ends
                     // after one successful exchange.
-                    UploadRateNameCompletedEventHandler value2 = (UploadRateNameCompletedEventHandler)System.Delegate.Combine(UploadRateNameCompletedEventHandler2, value);
-                    uploadRateNameCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.UploadRateNameCompletedEvent, value2, UploadRateNameCompletedEventHandler2);
+                    UploadRateNameCompletedEventHandler updated = (UploadRateNameCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UploadRateNameCompletedEvent, updated, previous);
                 }
-                while ((object)uploadRateNameCompletedEventHandler != UploadRateNameCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                UploadRateNameCompletedEventHandler uploadRateNameCompletedEventHandler = this.UploadRateNameCompletedEvent;
-                UploadRateNameCompletedEventHandler UploadRateNameCompletedEventHandler2;
+                UploadRateNameCompletedEventHandler current = this.UploadRateNameCompletedEvent;
+                UploadRateNameCompletedEventHandler previous;
                 do {
-                    UploadRateNameCompletedEventHandler2 = uploadRateNameCompletedEventHandler;
+                    previous = current;
                     // Removing the last handler sets the field back to null. Raisers must
                     // therefore check for null on a local copy.
-                    UploadRateNameCompletedEventHandler value2 = (UploadRateNameCompletedEventHandler)System.Delegate.Remove(UploadRateNameCompletedEventHandler2, value);
-                    uploadRateNameCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.UploadRateNameCompletedEvent, value2, UploadRateNameCompletedEventHandler2);
+                    UploadRateNameCompletedEventHandler updated = (UploadRateNameCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UploadRateNameCompletedEvent, updated, previous);
                 }
-                while ((object)uploadRateNameCompletedEventHandler != UploadRateNameCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
 
         /// <remarks/>
         public event UpdateDefaultRatenameIDCompletedEventHandler UpdateDefaultRatenameIDCompleted {
             add {
-                UpdateDefaultRatenameIDCompletedEventHandler updateDefaultRatenameIDCompletedEventHandler = this.UpdateDefaultRatenameIDCompletedEvent;
-                UpdateDefaultRatenameIDCompletedEventHandler UpdateDefaultRatenameIDCompletedEventHandler2;
+                UpdateDefaultRatenameIDCompletedEventHandler current = this.UpdateDefaultRatenameIDCompletedEvent;
+                UpdateDefaultRatenameIDCompletedEventHandler previous;
                 do {
-                    UpdateDefaultRatenameIDCompletedEventHandler2 = updateDefaultRatenameIDCompletedEventHandler;
+                    previous = current;
                     // Lock-free add. Each retry rebuilds the combined list from the latest value
                     // that the exchange returned.
-                    UpdateDefaultRatenameIDCompletedEventHandler value2 = (UpdateDefaultRatenameIDCompletedEventHandler)System.Delegate.Combine(UpdateDefaultRatenameIDCompletedEventHandler2, value);
-                    updateDefaultRatenameIDCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.UpdateDefaultRatenameIDCompletedEvent, value2, UpdateDefaultRatenameIDCompletedEventHandler2);
+                    UpdateDefaultRatenameIDCompletedEventHandler updated = (UpdateDefaultRatenameIDCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateDefaultRatenameIDCompletedEvent, updated, previous);
                 }
-                while ((object)updateDefaultRatenameIDCompletedEventHandler != UpdateDefaultRatenameIDCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                UpdateDefaultRatenameIDCompletedEventHandler updateDefaultRatenameIDCompletedEventHandler = this.UpdateDefaultRatenameIDCompletedEvent;
-                UpdateDefaultRatenameIDCompletedEventHandler UpdateDefaultRatenameIDCompletedEventHandler2;
+                UpdateDefaultRatenameIDCompletedEventHandler current = this.UpdateDefaultRatenameIDCompletedEvent;
+                UpdateDefaultRatenameIDCompletedEventHandler previous;
                 do {
-                    UpdateDefaultRatenameIDCompletedEventHandler2 = updateDefaultRatenameIDCompletedEventHandler;
+                    previous = current;
                     // Lock-free remove, matching the add accessor above.
-                    UpdateDefaultRatenameIDCompletedEventHandler value2 = (UpdateDefaultRatenameIDCompletedEventHandler)System.Delegate.Remove(UpdateDefaultRatenameIDCompletedEventHandler2, value);
-                    updateDefaultRatenameIDCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.UpdateDefaultRatenameIDCompletedEvent, value2, UpdateDefaultRatenameIDCompletedEventHandler2);
+                    UpdateDefaultRatenameIDCompletedEventHandler updated = (UpdateDefaultRatenameIDCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateDefaultRatenameIDCompletedEvent, updated, previous);
                 }
-                while ((object)updateDefaultRatenameIDCompletedEventHandler != UpdateDefaultRatenameIDCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
         
         /// <remarks/>
         public event ChangeReservationStatusCompletedEventHandler ChangeReservationStatusCompleted {
             add {
-                ChangeReservationStatusCompletedEventHandler changeReservationStatusCompletedEventHandler = this.ChangeReservationStatusCompletedEvent;
-                ChangeReservationStatusCompletedEventHandler ChangeReservationStatusCompletedEventHandler2;
+                ChangeReservationStatusCompletedEventHandler current = this.ChangeReservationStatusCompletedEvent;
+                ChangeReservationStatusCompletedEventHandler previous;
                 do {
-                    ChangeReservationStatusCompletedEventHandler2 = changeReservationStatusCompletedEventHandler;
+                    previous = current;
                     // The exchange compares by reference, so only the exact list that was read can
                     // be replaced.
-                    ChangeReservationStatusCompletedEventHandler value2 = (ChangeReservationStatusCompletedEventHandler)System.Delegate.Combine(ChangeReservationStatusCompletedEventHandler2, value);
-                    changeReservationStatusCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ChangeReservationStatusCompletedEvent, value2, ChangeReservationStatusCompletedEventHandler2);
+                    ChangeReservationStatusCompletedEventHandler updated = (ChangeReservationStatusCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ChangeReservationStatusCompletedEvent, updated, previous);
                 }
-                while ((object)changeReservationStatusCompletedEventHandler != ChangeReservationStatusCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                ChangeReservationStatusCompletedEventHandler changeReservationStatusCompletedEventHandler = this.ChangeReservationStatusCompletedEvent;
-                ChangeReservationStatusCompletedEventHandler ChangeReservationStatusCompletedEventHandler2;
+                ChangeReservationStatusCompletedEventHandler current = this.ChangeReservationStatusCompletedEvent;
+                ChangeReservationStatusCompletedEventHandler previous;
                 do {
-                    ChangeReservationStatusCompletedEventHandler2 = changeReservationStatusCompletedEventHandler;
+                    previous = current;
                     // An absent handler is ignored, and the list stays as it was.
-                    ChangeReservationStatusCompletedEventHandler value2 = (ChangeReservationStatusCompletedEventHandler)System.Delegate.Remove(ChangeReservationStatusCompletedEventHandler2, value);
-                    changeReservationStatusCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ChangeReservationStatusCompletedEvent, value2, ChangeReservationStatusCompletedEventHandler2);
+                    ChangeReservationStatusCompletedEventHandler updated = (ChangeReservationStatusCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ChangeReservationStatusCompletedEvent, updated, previous);
                 }
-                while ((object)changeReservationStatusCompletedEventHandler != ChangeReservationStatusCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
         
         /// <remarks/>
         public event MakeActiveOutCompletedEventHandler MakeActiveOutCompleted {
             add {
-                MakeActiveOutCompletedEventHandler makeActiveOutCompletedEventHandler = this.MakeActiveOutCompletedEvent;
-                MakeActiveOutCompletedEventHandler MakeActiveOutCompletedEventHandler2;
+                MakeActiveOutCompletedEventHandler current = this.MakeActiveOutCompletedEvent;
+                MakeActiveOutCompletedEventHandler previous;
                 do {
-                    MakeActiveOutCompletedEventHandler2 = makeActiveOutCompletedEventHandler;
+                    previous = current;
                     // Combine never changes the existing list, so a concurrent raise keeps
                     // invoking the old handlers unchanged.
-                    MakeActiveOutCompletedEventHandler value2 = (MakeActiveOutCompletedEventHandler)System.Delegate.Combine(MakeActiveOutCompletedEventHandler2, value);
-                    makeActiveOutCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.MakeActiveOutCompletedEvent, value2, MakeActiveOutCompletedEventHandler2);
+                    MakeActiveOutCompletedEventHandler updated = (MakeActiveOutCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MakeActiveOutCompletedEvent, updated, previous);
                 }
-                while ((object)makeActiveOutCompletedEventHandler != MakeActiveOutCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                MakeActiveOutCompletedEventHandler makeActiveOutCompletedEventHandler = this.MakeActiveOutCompletedEvent;
-                MakeActiveOutCompletedEventHandler MakeActiveOutCompletedEventHandler2;
+                MakeActiveOutCompletedEventHandler current = this.MakeActiveOutCompletedEvent;
+                MakeActiveOutCompletedEventHandler previous;
                 do {
-                    MakeActiveOutCompletedEventHandler2 = makeActiveOutCompletedEventHandler;
+                    previous = current;
                     // Removing the only handler yields null.
-                    MakeActiveOutCompletedEventHandler value2 = (MakeActiveOutCompletedEventHandler)System.Delegate.Remove(MakeActiveOutCompletedEventHandler2, value);
-                    makeActiveOutCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.MakeActiveOutCompletedEvent, value2, MakeActiveOutCompletedEventHandler2);
+                    MakeActiveOutCompletedEventHandler updated = (MakeActiveOutCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MakeActiveOutCompletedEvent, updated, previous);
                 }
-                while ((object)makeActiveOutCompletedEventHandler != MakeActiveOutCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
         
         /// <remarks/>
         public event AllowCancelCompletedEventHandler AllowCancelCompleted {
             add {
-                AllowCancelCompletedEventHandler allowCancelCompletedEventHandler = this.AllowCancelCompletedEvent;
-                AllowCancelCompletedEventHandler AllowCancelCompletedEventHandler2;
+                AllowCancelCompletedEventHandler current = this.AllowCancelCompletedEvent;
+                AllowCancelCompletedEventHandler previous;
                 do {
-                    AllowCancelCompletedEventHandler2 = allowCancelCompletedEventHandler;
+                    previous = current;
                     // Retries until no other subscriber changed the field between the read and the
                     // exchange.
-                    AllowCancelCompletedEventHandler value2 = (AllowCancelCompletedEventHandler)System.Delegate.Combine(AllowCancelCompletedEventHandler2, value);
-                    allowCancelCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.AllowCancelCompletedEvent, value2, AllowCancelCompletedEventHandler2);
+                    AllowCancelCompletedEventHandler updated = (AllowCancelCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AllowCancelCompletedEvent, updated, previous);
                 }
-                while ((object)allowCancelCompletedEventHandler != AllowCancelCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                AllowCancelCompletedEventHandler allowCancelCompletedEventHandler = this.AllowCancelCompletedEvent;
-                AllowCancelCompletedEventHandler AllowCancelCompletedEventHandler2;
+                AllowCancelCompletedEventHandler current = this.AllowCancelCompletedEvent;
+                AllowCancelCompletedEventHandler previous;
                 do {
-                    AllowCancelCompletedEventHandler2 = allowCancelCompletedEventHandler;
+                    previous = current;
                     // Same retry as add. A failed exchange hands back the current list for the
                     // next pass.
-                    AllowCancelCompletedEventHandler value2 = (AllowCancelCompletedEventHandler)System.Delegate.Remove(AllowCancelCompletedEventHandler2, value);
-                    allowCancelCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.AllowCancelCompletedEvent, value2, AllowCancelCompletedEventHandler2);
+                    AllowCancelCompletedEventHandler updated = (AllowCancelCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AllowCancelCompletedEvent, updated, previous);
                 }
-                while ((object)allowCancelCompletedEventHandler != AllowCancelCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
         
         /// <remarks/>
         public event AllowCancelGroupCompletedEventHandler AllowCancelGroupCompleted {
             add {
-                AllowCancelGroupCompletedEventHandler allowCancelGroupCompletedEventHandler = this.AllowCancelGroupCompletedEvent;
-                AllowCancelGroupCompletedEventHandler AllowCancelGroupCompletedEventHandler2;
+                AllowCancelGroupCompletedEventHandler current = this.AllowCancelGroupCompletedEvent;
+                AllowCancelGroupCompletedEventHandler previous;
                 do {
-                    AllowCancelGroupCompletedEventHandler2 = allowCancelGroupCompletedEventHandler;
+                    previous = current;
                     // Duplicate subscriptions are kept, and the handler then runs once for each
                     // time it was added.
-                    AllowCancelGroupCompletedEventHandler value2 = (AllowCancelGroupCompletedEventHandler)System.Delegate.Combine(AllowCancelGroupCompletedEventHandler2, value);
-                    allowCancelGroupCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.AllowCancelGroupCompletedEvent, value2, AllowCancelGroupCompletedEventHandler2);
+                    AllowCancelGroupCompletedEventHandler updated = (AllowCancelGroupCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AllowCancelGroupCompletedEvent, updated, previous);
                 }
-                while ((object)allowCancelGroupCompletedEventHandler != AllowCancelGroupCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                AllowCancelGroupCompletedEventHandler allowCancelGroupCompletedEventHandler = this.AllowCancelGroupCompletedEvent;
-                AllowCancelGroupCompletedEventHandler AllowCancelGroupCompletedEventHandler2;
+                AllowCancelGroupCompletedEventHandler current = this.AllowCancelGroupCompletedEvent;
+                AllowCancelGroupCompletedEventHandler previous;
                 do {
-                    AllowCancelGroupCompletedEventHandler2 = allowCancelGroupCompletedEventHandler;
+                    previous = current;
                     // Removes one occurrence only, the last one added.
-                    AllowCancelGroupCompletedEventHandler value2 = (AllowCancelGroupCompletedEventHandler)System.Delegate.Remove(AllowCancelGroupCompletedEventHandler2, value);
-                    allowCancelGroupCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.AllowCancelGroupCompletedEvent, value2, AllowCancelGroupCompletedEventHandler2);
+                    AllowCancelGroupCompletedEventHandler updated = (AllowCancelGroupCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AllowCancelGroupCompletedEvent, updated, previous);
                 }
-                while ((object)allowCancelGroupCompletedEventHandler != AllowCancelGroupCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
         
         /// <remarks/>
         public event AccountInvoicedCompletedEventHandler AccountInvoicedCompleted {
             add {
-                AccountInvoicedCompletedEventHandler accountInvoicedCompletedEventHandler = this.AccountInvoicedCompletedEvent;
-                AccountInvoicedCompletedEventHandler AccountInvoicedCompletedEventHandler2;
+                AccountInvoicedCompletedEventHandler current = this.AccountInvoicedCompletedEvent;
+                AccountInvoicedCompletedEventHandler previous;
                 do {
-                    AccountInvoicedCompletedEventHandler2 = accountInvoicedCompletedEventHandler;
+                    previous = current;
                     // The new list is published only when the field still equals the snapshot by
                     // reference.
-                    AccountInvoicedCompletedEventHandler value2 = (AccountInvoicedCompletedEventHandler)System.Delegate.Combine(AccountInvoicedCompletedEventHandler2, value);
-                    accountInvoicedCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.AccountInvoicedCompletedEvent, value2, AccountInvoicedCompletedEventHandler2);
+                    AccountInvoicedCompletedEventHandler updated = (AccountInvoicedCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AccountInvoicedCompletedEvent, updated, previous);
                 }
-                while ((object)accountInvoicedCompletedEventHandler != AccountInvoicedCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                AccountInvoicedCompletedEventHandler accountInvoicedCompletedEventHandler = this.AccountInvoicedCompletedEvent;
-                AccountInvoicedCompletedEventHandler AccountInvoicedCompletedEventHandler2;
+                AccountInvoicedCompletedEventHandler current = this.AccountInvoicedCompletedEvent;
+                AccountInvoicedCompletedEventHandler previous;
                 do {
-                    AccountInvoicedCompletedEventHandler2 = accountInvoicedCompletedEventHandler;
+                    previous = current;
                     // Unsubscribing a handler that was never added costs one exchange and changes
                     // nothing.
-                    AccountInvoicedCompletedEventHandler value2 = (AccountInvoicedCompletedEventHandler)System.Delegate.Remove(AccountInvoicedCompletedEventHandler2, value);
-                    accountInvoicedCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.AccountInvoicedCompletedEvent, value2, AccountInvoicedCompletedEventHandler2);
+                    AccountInvoicedCompletedEventHandler updated = (AccountInvoicedCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AccountInvoicedCompletedEvent, updated, previous);
                 }
-                while ((object)accountInvoicedCompletedEventHandler != AccountInvoicedCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
         
         /// <remarks/>
         public event AccommInvoicedCompletedEventHandler AccommInvoicedCompleted {
             add {
-                AccommInvoicedCompletedEventHandler accommInvoicedCompletedEventHandler = this.AccommInvoicedCompletedEvent;
-                AccommInvoicedCompletedEventHandler AccommInvoicedCompletedEventHandler2;
+                AccommInvoicedCompletedEventHandler current = this.AccommInvoicedCompletedEvent;
+                AccommInvoicedCompletedEventHandler previous;
                 do {
-                    AccommInvoicedCompletedEventHandler2 = accommInvoicedCompletedEventHandler;
+                    previous = current;
                     // Lock-free add with the same retry rule as the other events.
-                    AccommInvoicedCompletedEventHandler value2 = (AccommInvoicedCompletedEventHandler)System.Delegate.Combine(AccommInvoicedCompletedEventHandler2, value);
-                    accommInvoicedCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.AccommInvoicedCompletedEvent, value2, AccommInvoicedCompletedEventHandler2);
+                    AccommInvoicedCompletedEventHandler updated = (AccommInvoicedCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AccommInvoicedCompletedEvent, updated, previous);
                 }
-                while ((object)accommInvoicedCompletedEventHandler != AccommInvoicedCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                AccommInvoicedCompletedEventHandler accommInvoicedCompletedEventHandler = this.AccommInvoicedCompletedEvent;
-                AccommInvoicedCompletedEventHandler AccommInvoicedCompletedEventHandler2;
+                AccommInvoicedCompletedEventHandler current = this.AccommInvoicedCompletedEvent;
+                AccommInvoicedCompletedEventHandler previous;
                 do {
-                    AccommInvoicedCompletedEventHandler2 = accommInvoicedCompletedEventHandler;
+                    previous = current;
                     // Lock-free remove. An emptied list becomes null.
-                    AccommInvoicedCompletedEventHandler value2 = (AccommInvoicedCompletedEventHandler)System.Delegate.Remove(AccommInvoicedCompletedEventHandler2, value);
-                    accommInvoicedCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.AccommInvoicedCompletedEvent, value2, AccommInvoicedCompletedEventHandler2);
+                    AccommInvoicedCompletedEventHandler updated = (AccommInvoicedCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AccommInvoicedCompletedEvent, updated, previous);
                 }
-                while ((object)accommInvoicedCompletedEventHandler != AccommInvoicedCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
         
         /// <remarks/>
         public event GetAccountRateNameIDCompletedEventHandler GetAccountRateNameIDCompleted {
             add {
-                GetAccountRateNameIDCompletedEventHandler getAccountRateNameIDCompletedEventHandler = this.GetAccountRateNameIDCompletedEvent;
-                GetAccountRateNameIDCompletedEventHandler GetAccountRateNameIDCompletedEventHandler2;
+                GetAccountRateNameIDCompletedEventHandler current = this.GetAccountRateNameIDCompletedEvent;
+                GetAccountRateNameIDCompletedEventHandler previous;
                 do {
-                    GetAccountRateNameIDCompletedEventHandler2 = getAccountRateNameIDCompletedEventHandler;
+                    previous = current;
                     // Retries on contention, so two simultaneous subscribers are both kept.
-                    GetAccountRateNameIDCompletedEventHandler value2 = (GetAccountRateNameIDCompletedEventHandler)System.Delegate.Combine(GetAccountRateNameIDCompletedEventHandler2, value);
-                    getAccountRateNameIDCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetAccountRateNameIDCompletedEvent, value2, GetAccountRateNameIDCompletedEventHandler2);
+                    GetAccountRateNameIDCompletedEventHandler updated = (GetAccountRateNameIDCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetAccountRateNameIDCompletedEvent, updated, previous);
                 }
-                while ((object)getAccountRateNameIDCompletedEventHandler != GetAccountRateNameIDCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                GetAccountRateNameIDCompletedEventHandler getAccountRateNameIDCompletedEventHandler = this.GetAccountRateNameIDCompletedEvent;
-                GetAccountRateNameIDCompletedEventHandler GetAccountRateNameIDCompletedEventHandler2;
+                GetAccountRateNameIDCompletedEventHandler current = this.GetAccountRateNameIDCompletedEvent;
+                GetAccountRateNameIDCompletedEventHandler previous;
                 do {
-                    GetAccountRateNameIDCompletedEventHandler2 = getAccountRateNameIDCompletedEventHandler;
+                    previous = current;
                     // Removes the last matching occurrence. A duplicate subscription stays until
                     // it is removed again.
-                    GetAccountRateNameIDCompletedEventHandler value2 = (GetAccountRateNameIDCompletedEventHandler)System.Delegate.Remove(GetAccountRateNameIDCompletedEventHandler2, value);
-                    getAccountRateNameIDCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetAccountRateNameIDCompletedEvent, value2, GetAccountRateNameIDCompletedEventHandler2);
+                    GetAccountRateNameIDCompletedEventHandler updated = (GetAccountRateNameIDCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetAccountRateNameIDCompletedEvent, updated, previous);
                 }
-                while ((object)getAccountRateNameIDCompletedEventHandler != GetAccountRateNameIDCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
         
         /// <remarks/>
         public event GetAccountRateNameID1CompletedEventHandler GetAccountRateNameID1Completed {
             add {
-                GetAccountRateNameID1CompletedEventHandler getAccountRateNameID1CompletedEventHandler = this.GetAccountRateNameID1CompletedEvent;
-                GetAccountRateNameID1CompletedEventHandler GetAccountRateNameID1CompletedEventHandler2;
+                GetAccountRateNameID1CompletedEventHandler current = this.GetAccountRateNameID1CompletedEvent;
+                GetAccountRateNameID1CompletedEventHandler previous;
                 do {
-                    GetAccountRateNameID1CompletedEventHandler2 = getAccountRateNameID1CompletedEventHandler;
+                    previous = current;
                     // Same retrying exchange. This event has its own field, separate from the
                     // GetAccountRateNameID event above.
-                    GetAccountRateNameID1CompletedEventHandler value2 = (GetAccountRateNameID1CompletedEventHandler)System.Delegate.Combine(GetAccountRateNameID1CompletedEventHandler2, value);
-                    getAccountRateNameID1CompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetAccountRateNameID1CompletedEvent, value2, GetAccountRateNameID1CompletedEventHandler2);
+                    GetAccountRateNameID1CompletedEventHandler updated = (GetAccountRateNameID1CompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetAccountRateNameID1CompletedEvent, updated, previous);
                 }
-                while ((object)getAccountRateNameID1CompletedEventHandler != GetAccountRateNameID1CompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                GetAccountRateNameID1CompletedEventHandler getAccountRateNameID1CompletedEventHandler = this.GetAccountRateNameID1CompletedEvent;
-                GetAccountRateNameID1CompletedEventHandler GetAccountRateNameID1CompletedEventHandler2;
+                GetAccountRateNameID1CompletedEventHandler current = this.GetAccountRateNameID1CompletedEvent;
+                GetAccountRateNameID1CompletedEventHandler previous;
                 do {
-                    GetAccountRateNameID1CompletedEventHandler2 = getAccountRateNameID1CompletedEventHandler;
+                    previous = current;
                     // Independent of the GetAccountRateNameID field. Unsubscribing here does not
                     // affect that event.
-                    GetAccountRateNameID1CompletedEventHandler value2 = (GetAccountRateNameID1CompletedEventHandler)System.Delegate.Remove(GetAccountRateNameID1CompletedEventHandler2, value);
-                    getAccountRateNameID1CompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetAccountRateNameID1CompletedEvent, value2, GetAccountRateNameID1CompletedEventHandler2);
+                    GetAccountRateNameID1CompletedEventHandler updated = (GetAccountRateNameID1CompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetAccountRateNameID1CompletedEvent, updated, previous);
                 }
-                while ((object)getAccountRateNameID1CompletedEventHandler != GetAccountRateNameID1CompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
         
         /// <remarks/>
         public event IsUserLoggedOnCompletedEventHandler IsUserLoggedOnCompleted {
             add {
-                IsUserLoggedOnCompletedEventHandler isUserLoggedOnCompletedEventHandler = this.IsUserLoggedOnCompletedEvent;
-                IsUserLoggedOnCompletedEventHandler IsUserLoggedOnCompletedEventHandler2;
+                IsUserLoggedOnCompletedEventHandler current = this.IsUserLoggedOnCompletedEvent;
+                IsUserLoggedOnCompletedEventHandler previous;
                 do {
-                    IsUserLoggedOnCompletedEventHandler2 = isUserLoggedOnCompletedEventHandler;
+                    previous = current;
                     // Combine with a null snapshot gives just the new handler, so the first
                     // subscriber needs no special case.
-                    IsUserLoggedOnCompletedEventHandler value2 = (IsUserLoggedOnCompletedEventHandler)System.Delegate.Combine(IsUserLoggedOnCompletedEventHandler2, value);
-                    isUserLoggedOnCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.IsUserLoggedOnCompletedEvent, value2, IsUserLoggedOnCompletedEventHandler2);
+                    IsUserLoggedOnCompletedEventHandler updated = (IsUserLoggedOnCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.IsUserLoggedOnCompletedEvent, updated, previous);
                 }
-                while ((object)isUserLoggedOnCompletedEventHandler != IsUserLoggedOnCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                IsUserLoggedOnCompletedEventHandler isUserLoggedOnCompletedEventHandler = this.IsUserLoggedOnCompletedEvent;
-                IsUserLoggedOnCompletedEventHandler IsUserLoggedOnCompletedEventHandler2;
+                IsUserLoggedOnCompletedEventHandler current = this.IsUserLoggedOnCompletedEvent;
+                IsUserLoggedOnCompletedEventHandler previous;
                 do {
-                    IsUserLoggedOnCompletedEventHandler2 = isUserLoggedOnCompletedEventHandler;
+                    previous = current;
                     // Removing the last handler leaves null, and the event then counts as
                     // unsubscribed.
-                    IsUserLoggedOnCompletedEventHandler value2 = (IsUserLoggedOnCompletedEventHandler)System.Delegate.Remove(IsUserLoggedOnCompletedEventHandler2, value);
-                    isUserLoggedOnCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.IsUserLoggedOnCompletedEvent, value2, IsUserLoggedOnCompletedEventHandler2);
+                    IsUserLoggedOnCompletedEventHandler updated = (IsUserLoggedOnCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.IsUserLoggedOnCompletedEvent, updated, previous);
                 }
-                while ((object)isUserLoggedOnCompletedEventHandler != IsUserLoggedOnCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
         
         /// <remarks/>
         public event LogInCompletedEventHandler LogInCompleted {
             add {
-                LogInCompletedEventHandler logInCompletedEventHandler = this.LogInCompletedEvent;
-                LogInCompletedEventHandler LogInCompletedEventHandler2;
+                LogInCompletedEventHandler current = this.LogInCompletedEvent;
+                LogInCompletedEventHandler previous;
                 do {
-                    LogInCompletedEventHandler2 = logInCompletedEventHandler;
+                    previous = current;
                     // The exchange publishes the combined list only if no concurrent change
                     // happened. Otherwise the loop rebuilds it from the fresher value.
-                    LogInCompletedEventHandler value2 = (LogInCompletedEventHandler)System.Delegate.Combine(LogInCompletedEventHandler2, value);
-                    logInCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.LogInCompletedEvent, value2, LogInCompletedEventHandler2);
+                    LogInCompletedEventHandler updated = (LogInCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LogInCompletedEvent, updated, previous);
                 }
-                while ((object)logInCompletedEventHandler != LogInCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                LogInCompletedEventHandler logInCompletedEventHandler = this.LogInCompletedEvent;
-                LogInCompletedEventHandler LogInCompletedEventHandler2;
+                LogInCompletedEventHandler current = this.LogInCompletedEvent;
+                LogInCompletedEventHandler previous;
                 do {
-                    LogInCompletedEventHandler2 = logInCompletedEventHandler;
+                    previous = current;
                     // Same lock-free retry as add.
-                    LogInCompletedEventHandler value2 = (LogInCompletedEventHandler)System.Delegate.Remove(LogInCompletedEventHandler2, value);
-                    logInCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.LogInCompletedEvent, value2, LogInCompletedEventHandler2);
+                    LogInCompletedEventHandler updated = (LogInCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LogInCompletedEvent, updated, previous);
                 }
-                while ((object)logInCompletedEventHandler != LogInCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
         
         /// <remarks/>
         public event LogOutCompletedEventHandler LogOutCompleted {
             add {
-                LogOutCompletedEventHandler logOutCompletedEventHandler = this.LogOutCompletedEvent;
-                LogOutCompletedEventHandler LogOutCompletedEventHandler2;
+                LogOutCompletedEventHandler current = this.LogOutCompletedEvent;
+                LogOutCompletedEventHandler previous;
                 do {
-                    LogOutCompletedEventHandler2 = logOutCompletedEventHandler;
+                    previous = current;
                     // Subscriptions racing on other threads are merged, never overwritten.
-                    LogOutCompletedEventHandler value2 = (LogOutCompletedEventHandler)System.Delegate.Combine(LogOutCompletedEventHandler2, value);
-                    logOutCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.LogOutCompletedEvent, value2, LogOutCompletedEventHandler2);
+                    LogOutCompletedEventHandler updated = (LogOutCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LogOutCompletedEvent, updated, previous);
                 }
-                while ((object)logOutCompletedEventHandler != LogOutCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                LogOutCompletedEventHandler logOutCompletedEventHandler = this.LogOutCompletedEvent;
-                LogOutCompletedEventHandler LogOutCompletedEventHandler2;
+                LogOutCompletedEventHandler current = this.LogOutCompletedEvent;
+                LogOutCompletedEventHandler previous;
                 do {
-                    LogOutCompletedEventHandler2 = logOutCompletedEventHandler;
+                    previous = current;
                     // Removing an absent handler leaves the list unchanged.
-                    LogOutCompletedEventHandler value2 = (LogOutCompletedEventHandler)System.Delegate.Remove(LogOutCompletedEventHandler2, value);
-                    logOutCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.LogOutCompletedEvent, value2, LogOutCompletedEventHandler2);
+                    LogOutCompletedEventHandler updated = (LogOutCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LogOutCompletedEvent, updated, previous);
                 }
-                while ((object)logOutCompletedEventHandler != LogOutCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
         
         /// <remarks/>
         public event ReservationExistCompletedEventHandler ReservationExistCompleted {
             add {
-                ReservationExistCompletedEventHandler reservationExistCompletedEventHandler = this.ReservationExistCompletedEvent;
-                ReservationExistCompletedEventHandler ReservationExistCompletedEventHandler2;
+                ReservationExistCompletedEventHandler current = this.ReservationExistCompletedEvent;
+                ReservationExistCompletedEventHandler previous;
                 do {
-                    ReservationExistCompletedEventHandler2 = reservationExistCompletedEventHandler;
+                    previous = current;
                     // Lock-free add. The field is replaced whole and never changed in place.
-                    ReservationExistCompletedEventHandler value2 = (ReservationExistCompletedEventHandler)System.Delegate.Combine(ReservationExistCompletedEventHandler2, value);
-                    reservationExistCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ReservationExistCompletedEvent, value2, ReservationExistCompletedEventHandler2);
+                    ReservationExistCompletedEventHandler updated = (ReservationExistCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ReservationExistCompletedEvent, updated, previous);
                 }
-                while ((object)reservationExistCompletedEventHandler != ReservationExistCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                ReservationExistCompletedEventHandler reservationExistCompletedEventHandler = this.ReservationExistCompletedEvent;
-                ReservationExistCompletedEventHandler ReservationExistCompletedEventHandler2;
+                ReservationExistCompletedEventHandler current = this.ReservationExistCompletedEvent;
+                ReservationExistCompletedEventHandler previous;
                 do {
-                    ReservationExistCompletedEventHandler2 = reservationExistCompletedEventHandler;
+                    previous = current;
                     // Lock-free remove. Only the last matching occurrence goes.
-                    ReservationExistCompletedEventHandler value2 = (ReservationExistCompletedEventHandler)System.Delegate.Remove(ReservationExistCompletedEventHandler2, value);
-                    reservationExistCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ReservationExistCompletedEvent, value2, ReservationExistCompletedEventHandler2);
+                    ReservationExistCompletedEventHandler updated = (ReservationExistCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ReservationExistCompletedEvent, updated, previous);
                 }
-                while ((object)reservationExistCompletedEventHandler != ReservationExistCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
         
         /// <remarks/>
         public event RemoveReservationExistCompletedEventHandler RemoveReservationExistCompleted {
             add {
-                RemoveReservationExistCompletedEventHandler removeReservationExistCompletedEventHandler = this.RemoveReservationExistCompletedEvent;
-                RemoveReservationExistCompletedEventHandler RemoveReservationExistCompletedEventHandler2;
+                RemoveReservationExistCompletedEventHandler current = this.RemoveReservationExistCompletedEvent;
+                RemoveReservationExistCompletedEventHandler previous;
                 do {
-                    RemoveReservationExistCompletedEventHandler2 = removeReservationExistCompletedEventHandler;
+                    previous = current;
                     // Retries until the exchange confirms, by reference, that the snapshot was
                     // still current.
-                    RemoveReservationExistCompletedEventHandler value2 = (RemoveReservationExistCompletedEventHandler)System.Delegate.Combine(RemoveReservationExistCompletedEventHandler2, value);
-                    removeReservationExistCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.RemoveReservationExistCompletedEvent, value2, RemoveReservationExistCompletedEventHandler2);
+                    RemoveReservationExistCompletedEventHandler updated = (RemoveReservationExistCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.RemoveReservationExistCompletedEvent, updated, previous);
                 }
-                while ((object)removeReservationExistCompletedEventHandler != RemoveReservationExistCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                RemoveReservationExistCompletedEventHandler removeReservationExistCompletedEventHandler = this.RemoveReservationExistCompletedEvent;
-                RemoveReservationExistCompletedEventHandler RemoveReservationExistCompletedEventHandler2;
+                RemoveReservationExistCompletedEventHandler current = this.RemoveReservationExistCompletedEvent;
+                RemoveReservationExistCompletedEventHandler previous;
                 do {
-                    RemoveReservationExistCompletedEventHandler2 = removeReservationExistCompletedEventHandler;
+                    previous = current;
                     // An emptied list becomes null.
-                    RemoveReservationExistCompletedEventHandler value2 = (RemoveReservationExistCompletedEventHandler)System.Delegate.Remove(RemoveReservationExistCompletedEventHandler2, value);
-                    removeReservationExistCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.RemoveReservationExistCompletedEvent, value2, RemoveReservationExistCompletedEventHandler2);
+                    RemoveReservationExistCompletedEventHandler updated = (RemoveReservationExistCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.RemoveReservationExistCompletedEvent, updated, previous);
                 }
-                while ((object)removeReservationExistCompletedEventHandler != RemoveReservationExistCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
         
         /// <remarks/>
         public event UpdateReservationExistCompletedEventHandler UpdateReservationExistCompleted {
             add {
-                UpdateReservationExistCompletedEventHandler updateReservationExistCompletedEventHandler = this.UpdateReservationExistCompletedEvent;
-                UpdateReservationExistCompletedEventHandler UpdateReservationExistCompletedEventHandler2;
+                UpdateReservationExistCompletedEventHandler current = this.UpdateReservationExistCompletedEvent;
+                UpdateReservationExistCompletedEventHandler previous;
                 do {
-                    UpdateReservationExistCompletedEventHandler2 = updateReservationExistCompletedEventHandler;
+                    previous = current;
                     // Same retry as the other events, so a concurrent subscribe is kept.
-                    UpdateReservationExistCompletedEventHandler value2 = (UpdateReservationExistCompletedEventHandler)System.Delegate.Combine(UpdateReservationExistCompletedEventHandler2, value);
-                    updateReservationExistCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.UpdateReservationExistCompletedEvent, value2, UpdateReservationExistCompletedEventHandler2);
+                    UpdateReservationExistCompletedEventHandler updated = (UpdateReservationExistCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateReservationExistCompletedEvent, updated, previous);
                 }
-                while ((object)updateReservationExistCompletedEventHandler != UpdateReservationExistCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                UpdateReservationExistCompletedEventHandler updateReservationExistCompletedEventHandler = this.UpdateReservationExistCompletedEvent;
-                UpdateReservationExistCompletedEventHandler UpdateReservationExistCompletedEventHandler2;
+                UpdateReservationExistCompletedEventHandler current = this.UpdateReservationExistCompletedEvent;
+                UpdateReservationExistCompletedEventHandler previous;
                 do {
-                    UpdateReservationExistCompletedEventHandler2 = updateReservationExistCompletedEventHandler;
+                    previous = current;
                     // Duplicate handlers need one remove each.
-                    UpdateReservationExistCompletedEventHandler value2 = (UpdateReservationExistCompletedEventHandler)System.Delegate.Remove(UpdateReservationExistCompletedEventHandler2, value);
-                    updateReservationExistCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.UpdateReservationExistCompletedEvent, value2, UpdateReservationExistCompletedEventHandler2);
+                    UpdateReservationExistCompletedEventHandler updated = (UpdateReservationExistCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateReservationExistCompletedEvent, updated, previous);
                 }
-                while ((object)updateReservationExistCompletedEventHandler != UpdateReservationExistCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
         
         /// <remarks/>
         public event RemoveUserReservationExistCompletedEventHandler RemoveUserReservationExistCompleted {
             add {
-                RemoveUserReservationExistCompletedEventHandler removeUserReservationExistCompletedEventHandler = this.RemoveUserReservationExistCompletedEvent;
-                RemoveUserReservationExistCompletedEventHandler RemoveUserReservationExistCompletedEventHandler2;
+                RemoveUserReservationExistCompletedEventHandler current = this.RemoveUserReservationExistCompletedEvent;
+                RemoveUserReservationExistCompletedEventHandler previous;
                 do {
-                    RemoveUserReservationExistCompletedEventHandler2 = removeUserReservationExistCompletedEventHandler;
+                    previous = current;
                     // Lock-free add with retry on contention.
-                    RemoveUserReservationExistCompletedEventHandler value2 = (RemoveUserReservationExistCompletedEventHandler)System.Delegate.Combine(RemoveUserReservationExistCompletedEventHandler2, value);
-                    removeUserReservationExistCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.RemoveUserReservationExistCompletedEvent, value2, RemoveUserReservationExistCompletedEventHandler2);
+                    RemoveUserReservationExistCompletedEventHandler updated = (RemoveUserReservationExistCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.RemoveUserReservationExistCompletedEvent, updated, previous);
                 }
-                while ((object)removeUserReservationExistCompletedEventHandler != RemoveUserReservationExistCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                RemoveUserReservationExistCompletedEventHandler removeUserReservationExistCompletedEventHandler = this.RemoveUserReservationExistCompletedEvent;
-                RemoveUserReservationExistCompletedEventHandler RemoveUserReservationExistCompletedEventHandler2;
+                RemoveUserReservationExistCompletedEventHandler current = this.RemoveUserReservationExistCompletedEvent;
+                RemoveUserReservationExistCompletedEventHandler previous;
                 do {
-                    RemoveUserReservationExistCompletedEventHandler2 = removeUserReservationExistCompletedEventHandler;
+                    previous = current;
                     // Lock-free remove. Removing a handler that is not subscribed changes nothing.
-                    RemoveUserReservationExistCompletedEventHandler value2 = (RemoveUserReservationExistCompletedEventHandler)System.Delegate.Remove(RemoveUserReservationExistCompletedEventHandler2, value);
-                    removeUserReservationExistCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.RemoveUserReservationExistCompletedEvent, value2, RemoveUserReservationExistCompletedEventHandler2);
+                    RemoveUserReservationExistCompletedEventHandler updated = (RemoveUserReservationExistCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.RemoveUserReservationExistCompletedEvent, updated, previous);
                 }
-                while ((object)removeUserReservationExistCompletedEventHandler != RemoveUserReservationExistCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
 
         /// <remarks/>
         public event DownloadVenueChannelsCompletedEventHandler DownloadVenueChannelsCompleted {
             add {
-                DownloadVenueChannelsCompletedEventHandler downloadVenueChannelsCompletedEventHandler = this.DownloadVenueChannelsCompletedEvent;
-                DownloadVenueChannelsCompletedEventHandler DownloadVenueChannelsCompletedEventHandler2;
+                DownloadVenueChannelsCompletedEventHandler current = this.DownloadVenueChannelsCompletedEvent;
+                DownloadVenueChannelsCompletedEventHandler previous;
                 do {
-                    DownloadVenueChannelsCompletedEventHandler2 = downloadVenueChannelsCompletedEventHandler;
+                    previous = current;
                     // The new list is published only if the field is unchanged since it was read.
-                    DownloadVenueChannelsCompletedEventHandler value2 = (DownloadVenueChannelsCompletedEventHandler)System.Delegate.Combine(DownloadVenueChannelsCompletedEventHandler2, value);
-                    downloadVenueChannelsCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.DownloadVenueChannelsCompletedEvent, value2, DownloadVenueChannelsCompletedEventHandler2);
+                    DownloadVenueChannelsCompletedEventHandler updated = (DownloadVenueChannelsCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DownloadVenueChannelsCompletedEvent, updated, previous);
                 }
-                while ((object)downloadVenueChannelsCompletedEventHandler != DownloadVenueChannelsCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                DownloadVenueChannelsCompletedEventHandler downloadVenueChannelsCompletedEventHandler = this.DownloadVenueChannelsCompletedEvent;
-                DownloadVenueChannelsCompletedEventHandler DownloadVenueChannelsCompletedEventHandler2;
+                DownloadVenueChannelsCompletedEventHandler current = this.DownloadVenueChannelsCompletedEvent;
+                DownloadVenueChannelsCompletedEventHandler previous;
                 do {
-                    DownloadVenueChannelsCompletedEventHandler2 = downloadVenueChannelsCompletedEventHandler;
+                    previous = current;
                     // Removing the only handler yields null.
-                    DownloadVenueChannelsCompletedEventHandler value2 = (DownloadVenueChannelsCompletedEventHandler)System.Delegate.Remove(DownloadVenueChannelsCompletedEventHandler2, value);
-                    downloadVenueChannelsCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.DownloadVenueChannelsCompletedEvent, value2, DownloadVenueChannelsCompletedEventHandler2);
+                    DownloadVenueChannelsCompletedEventHandler updated = (DownloadVenueChannelsCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DownloadVenueChannelsCompletedEvent, updated, previous);
                 }
-                while ((object)downloadVenueChannelsCompletedEventHandler != DownloadVenueChannelsCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
 
         /// <remarks/>
         public event LoadSurveysCompletedEventHandler LoadSurveysCompleted {
             add {
-                LoadSurveysCompletedEventHandler loadSurveysCompletedEventHandler = this.LoadSurveysCompletedEvent;
-                LoadSurveysCompletedEventHandler LoadSurveysCompletedEventHandler2;
+                LoadSurveysCompletedEventHandler current = this.LoadSurveysCompletedEvent;
+                LoadSurveysCompletedEventHandler previous;
                 do {
-                    LoadSurveysCompletedEventHandler2 = loadSurveysCompletedEventHandler;
+                    previous = current;
                     // Combine builds a new list, so a raise that is already running sees a stable
                     // set of handlers.
-                    LoadSurveysCompletedEventHandler value2 = (LoadSurveysCompletedEventHandler)System.Delegate.Combine(LoadSurveysCompletedEventHandler2, value);
-                    loadSurveysCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.LoadSurveysCompletedEvent, value2, LoadSurveysCompletedEventHandler2);
+                    LoadSurveysCompletedEventHandler updated = (LoadSurveysCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadSurveysCompletedEvent, updated, previous);
                 }
-                while ((object)loadSurveysCompletedEventHandler != LoadSurveysCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                LoadSurveysCompletedEventHandler loadSurveysCompletedEventHandler = this.LoadSurveysCompletedEvent;
-                LoadSurveysCompletedEventHandler LoadSurveysCompletedEventHandler2;
+                LoadSurveysCompletedEventHandler current = this.LoadSurveysCompletedEvent;
+                LoadSurveysCompletedEventHandler previous;
                 do {
-                    LoadSurveysCompletedEventHandler2 = loadSurveysCompletedEventHandler;
+                    previous = current;
                     // Same retrying exchange as add.
-                    LoadSurveysCompletedEventHandler value2 = (LoadSurveysCompletedEventHandler)System.Delegate.Remove(LoadSurveysCompletedEventHandler2, value);
-                    loadSurveysCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.LoadSurveysCompletedEvent, value2, LoadSurveysCompletedEventHandler2);
+                    LoadSurveysCompletedEventHandler updated = (LoadSurveysCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadSurveysCompletedEvent, updated, previous);
                 }
-                while ((object)loadSurveysCompletedEventHandler != LoadSurveysCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
 
         /// <remarks/>
         public event LoadQuoteCompletedEventHandler LoadQuoteCompleted {
             add {
-                LoadQuoteCompletedEventHandler loadQuoteCompletedEventHandler = this.LoadQuoteCompletedEvent;
-                LoadQuoteCompletedEventHandler LoadQuoteCompletedEventHandler2;
+                LoadQuoteCompletedEventHandler current = this.LoadQuoteCompletedEvent;
+                LoadQuoteCompletedEventHandler previous;
                 do {
-                    LoadQuoteCompletedEventHandler2 = loadQuoteCompletedEventHandler;
+                    previous = current;
                     // Retries until no concurrent change is lost.
-                    LoadQuoteCompletedEventHandler value2 = (LoadQuoteCompletedEventHandler)System.Delegate.Combine(LoadQuoteCompletedEventHandler2, value);
-                    loadQuoteCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.LoadQuoteCompletedEvent, value2, LoadQuoteCompletedEventHandler2);
+                    LoadQuoteCompletedEventHandler updated = (LoadQuoteCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadQuoteCompletedEvent, updated, previous);
                 }
-                while ((object)loadQuoteCompletedEventHandler != LoadQuoteCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                LoadQuoteCompletedEventHandler loadQuoteCompletedEventHandler = this.LoadQuoteCompletedEvent;
-                LoadQuoteCompletedEventHandler LoadQuoteCompletedEventHandler2;
+                LoadQuoteCompletedEventHandler current = this.LoadQuoteCompletedEvent;
+                LoadQuoteCompletedEventHandler previous;
                 do {
-                    LoadQuoteCompletedEventHandler2 = loadQuoteCompletedEventHandler;
+                    previous = current;
                     // Only the last matching occurrence is removed.
-                    LoadQuoteCompletedEventHandler value2 = (LoadQuoteCompletedEventHandler)System.Delegate.Remove(LoadQuoteCompletedEventHandler2, value);
-                    loadQuoteCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.LoadQuoteCompletedEvent, value2, LoadQuoteCompletedEventHandler2);
+                    LoadQuoteCompletedEventHandler updated = (LoadQuoteCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadQuoteCompletedEvent, updated, previous);
                 }
-                while ((object)loadQuoteCompletedEventHandler != LoadQuoteCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
         
@@ -826,79 +826,79 @@ namespace DorleNia.LITE2WEB {
         /// <remarks/>
         public event LoadAllWaitlistItemsCompletedEventHandler LoadAllWaitlistItemsCompleted {
             add {
-                LoadAllWaitlistItemsCompletedEventHandler loadAllWaitlistItemsCompletedEventHandler = this.LoadAllWaitlistItemsCompletedEvent;
-                LoadAllWaitlistItemsCompletedEventHandler LoadAllWaitlistItemsCompletedEventHandler2;
+                LoadAllWaitlistItemsCompletedEventHandler current = this.LoadAllWaitlistItemsCompletedEvent;
+                LoadAllWaitlistItemsCompletedEventHandler previous;
                 do {
-                    LoadAllWaitlistItemsCompletedEventHandler2 = loadAllWaitlistItemsCompletedEventHandler;
+                    previous = current;
                     // Lock-free add. Adding a handler twice makes it run twice.
-                    LoadAllWaitlistItemsCompletedEventHandler value2 = (LoadAllWaitlistItemsCompletedEventHandler)System.Delegate.Combine(LoadAllWaitlistItemsCompletedEventHandler2, value);
-                    loadAllWaitlistItemsCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.LoadAllWaitlistItemsCompletedEvent, value2, LoadAllWaitlistItemsCompletedEventHandler2);
+                    LoadAllWaitlistItemsCompletedEventHandler updated = (LoadAllWaitlistItemsCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadAllWaitlistItemsCompletedEvent, updated, previous);
                 }
-                while ((object)loadAllWaitlistItemsCompletedEventHandler != LoadAllWaitlistItemsCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                LoadAllWaitlistItemsCompletedEventHandler loadAllWaitlistItemsCompletedEventHandler = this.LoadAllWaitlistItemsCompletedEvent;
-                LoadAllWaitlistItemsCompletedEventHandler LoadAllWaitlistItemsCompletedEventHandler2;
+                LoadAllWaitlistItemsCompletedEventHandler current = this.LoadAllWaitlistItemsCompletedEvent;
+                LoadAllWaitlistItemsCompletedEventHandler previous;
                 do {
-                    LoadAllWaitlistItemsCompletedEventHandler2 = loadAllWaitlistItemsCompletedEventHandler;
+                    previous = current;
                     // An emptied list leaves the field null.
-                    LoadAllWaitlistItemsCompletedEventHandler value2 = (LoadAllWaitlistItemsCompletedEventHandler)System.Delegate.Remove(LoadAllWaitlistItemsCompletedEventHandler2, value);
-                    loadAllWaitlistItemsCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.LoadAllWaitlistItemsCompletedEvent, value2, LoadAllWaitlistItemsCompletedEventHandler2);
+                    LoadAllWaitlistItemsCompletedEventHandler updated = (LoadAllWaitlistItemsCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadAllWaitlistItemsCompletedEvent, updated, previous);
                 }
-                while ((object)loadAllWaitlistItemsCompletedEventHandler != LoadAllWaitlistItemsCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
         
         /// <remarks/>
         public event GetAccountNameCompletedEventHandler GetAccountNameCompleted {
             add {
-                GetAccountNameCompletedEventHandler getAccountNameCompletedEventHandler = this.GetAccountNameCompletedEvent;
-                GetAccountNameCompletedEventHandler GetAccountNameCompletedEventHandler2;
+                GetAccountNameCompletedEventHandler current = this.GetAccountNameCompletedEvent;
+                GetAccountNameCompletedEventHandler previous;
                 do {
-                    GetAccountNameCompletedEventHandler2 = getAccountNameCompletedEventHandler;
+                    previous = current;
                     // Same compare-and-retry as the other events.
-                    GetAccountNameCompletedEventHandler value2 = (GetAccountNameCompletedEventHandler)System.Delegate.Combine(GetAccountNameCompletedEventHandler2, value);
-                    getAccountNameCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetAccountNameCompletedEvent, value2, GetAccountNameCompletedEventHandler2);
+                    GetAccountNameCompletedEventHandler updated = (GetAccountNameCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetAccountNameCompletedEvent, updated, previous);
                 }
-                while ((object)getAccountNameCompletedEventHandler != GetAccountNameCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                GetAccountNameCompletedEventHandler getAccountNameCompletedEventHandler = this.GetAccountNameCompletedEvent;
-                GetAccountNameCompletedEventHandler GetAccountNameCompletedEventHandler2;
+                GetAccountNameCompletedEventHandler current = this.GetAccountNameCompletedEvent;
+                GetAccountNameCompletedEventHandler previous;
                 do {
-                    GetAccountNameCompletedEventHandler2 = getAccountNameCompletedEventHandler;
+                    previous = current;
                     // Removing an absent handler leaves the list unchanged.
-                    GetAccountNameCompletedEventHandler value2 = (GetAccountNameCompletedEventHandler)System.Delegate.Remove(GetAccountNameCompletedEventHandler2, value);
-                    getAccountNameCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetAccountNameCompletedEvent, value2, GetAccountNameCompletedEventHandler2);
+                    GetAccountNameCompletedEventHandler updated = (GetAccountNameCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetAccountNameCompletedEvent, updated, previous);
                 }
-                while ((object)getAccountNameCompletedEventHandler != GetAccountNameCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
 
         /// <remarks/>
         public event GetBookedByContactPersonDisplayNameCompletedEventHandler GetBookedByContactPersonDisplayNameCompleted {
             add {
-                GetBookedByContactPersonDisplayNameCompletedEventHandler getBookedByContactPersonDisplayNameCompletedEventHandler = this.GetBookedByContactPersonDisplayNameCompletedEvent;
-                GetBookedByContactPersonDisplayNameCompletedEventHandler GetBookedByContactPersonDisplayNameCompletedEventHandler2;
+                GetBookedByContactPersonDisplayNameCompletedEventHandler current = this.GetBookedByContactPersonDisplayNameCompletedEvent;
+                GetBookedByContactPersonDisplayNameCompletedEventHandler previous;
                 do {
-                    GetBookedByContactPersonDisplayNameCompletedEventHandler2 = getBookedByContactPersonDisplayNameCompletedEventHandler;
+                    previous = current;
                     // The exchange succeeds only against the exact snapshot reference. Otherwise
                     // it retries with the returned value.
-                    GetBookedByContactPersonDisplayNameCompletedEventHandler value2 = (GetBookedByContactPersonDisplayNameCompletedEventHandler)System.Delegate.Combine(GetBookedByContactPersonDisplayNameCompletedEventHandler2, value);
-                    getBookedByContactPersonDisplayNameCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetBookedByContactPersonDisplayNameCompletedEvent, value2, GetBookedByContactPersonDisplayNameCompletedEventHandler2);
+                    GetBookedByContactPersonDisplayNameCompletedEventHandler updated = (GetBookedByContactPersonDisplayNameCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetBookedByContactPersonDisplayNameCompletedEvent, updated, previous);
                 }
-                while ((object)getBookedByContactPersonDisplayNameCompletedEventHandler != GetBookedByContactPersonDisplayNameCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove {
-                GetBookedByContactPersonDisplayNameCompletedEventHandler getBookedByContactPersonDisplayNameCompletedEventHandler = this.GetBookedByContactPersonDisplayNameCompletedEvent;
-                GetBookedByContactPersonDisplayNameCompletedEventHandler GetBookedByContactPersonDisplayNameCompletedEventHandler2;
+                GetBookedByContactPersonDisplayNameCompletedEventHandler current = this.GetBookedByContactPersonDisplayNameCompletedEvent;
+                GetBookedByContactPersonDisplayNameCompletedEventHandler previous;
                 do {
-                    GetBookedByContactPersonDisplayNameCompletedEventHandler2 = getBookedByContactPersonDisplayNameCompletedEventHandler;
+                    previous = current;
                     // Lock-free remove matching the add accessor.
-                    GetBookedByContactPersonDisplayNameCompletedEventHandler value2 = (GetBookedByContactPersonDisplayNameCompletedEventHandler)System.Delegate.Remove(GetBookedByContactPersonDisplayNameCompletedEventHandler2, value);
-                    getBookedByContactPersonDisplayNameCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetBookedByContactPersonDisplayNameCompletedEvent, value2, GetBookedByContactPersonDisplayNameCompletedEventHandler2);
+                    GetBookedByContactPersonDisplayNameCompletedEventHandler updated = (GetBookedByContactPersonDisplayNameCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetBookedByContactPersonDisplayNameCompletedEvent, updated, previous);
                 }
-                while ((object)getBookedByContactPersonDisplayNameCompletedEventHandler != GetBookedByContactPersonDisplayNameCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
 
@@ -907,31 +907,31 @@ namespace DorleNia.LITE2WEB {
         {
             add
             {
-                DeleteQuoteCompletedEventHandler deleteQuoteCompletedEventHandler = this.DeleteQuoteCompletedEvent;
-                DeleteQuoteCompletedEventHandler DeleteQuoteCompletedEventHandler2;
+                DeleteQuoteCompletedEventHandler current = this.DeleteQuoteCompletedEvent;
+                DeleteQuoteCompletedEventHandler previous;
                 do
                 {
-                    DeleteQuoteCompletedEventHandler2 = deleteQuoteCompletedEventHandler;
+                    previous = current;
                     // Same lock-free add as the other events, so concurrent subscribers are all
                     // kept.
-                    DeleteQuoteCompletedEventHandler value2 = (DeleteQuoteCompletedEventHandler)System.Delegate.Combine(DeleteQuoteCompletedEventHandler2, value);
-                    deleteQuoteCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.DeleteQuoteCompletedEvent, value2, DeleteQuoteCompletedEventHandler2);
+                    DeleteQuoteCompletedEventHandler updated = (DeleteQuoteCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DeleteQuoteCompletedEvent, updated, previous);
                 }
-                while ((object)deleteQuoteCompletedEventHandler != DeleteQuoteCompletedEventHandler2);
+                while ((object)current != previous);
             }
             remove
             {
-                DeleteQuoteCompletedEventHandler deleteQuoteCompletedEventHandler = this.DeleteQuoteCompletedEvent;
-                DeleteQuoteCompletedEventHandler DeleteQuoteCompletedEventHandler2;
+                DeleteQuoteCompletedEventHandler current = this.DeleteQuoteCompletedEvent;
+                DeleteQuoteCompletedEventHandler previous;
                 do
                 {
-                    DeleteQuoteCompletedEventHandler2 = deleteQuoteCompletedEventHandler;
+                    previous = current;
                     // Removing the last handler leaves null. Removing a handler that was never
                     // added leaves the list as it is.
-                    DeleteQuoteCompletedEventHandler value2 = (DeleteQuoteCompletedEventHandler)System.Delegate.Remove(DeleteQuoteCompletedEventHandler2, value);
-                    deleteQuoteCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.DeleteQuoteCompletedEvent, value2, DeleteQuoteCompletedEventHandler2);
+                    DeleteQuoteCompletedEventHandler updated = (DeleteQuoteCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DeleteQuoteCompletedEvent, updated, previous);
                 }
-                while ((object)deleteQuoteCompletedEventHandler != DeleteQuoteCompletedEventHandler2);
+                while ((object)current != previous);
             }
         }
     }
